@@ -4,6 +4,23 @@ namespace Midafen.Commons.Properties {
     /// </summary>
     public partial class Resources_en_gb {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Midafen.Commons.Properties.Resources.en-gb", typeof(Resources_en_gb).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
         public static string Search_MyAnimeList {
             get {
                 return ResourceManager.GetString("Search_MyAnimeList", resourceCulture);
