@@ -16,8 +16,15 @@ namespace Midafen.Commons.Tests {
             Assert.Equal("Select Default Video", string.Format(Resources.Files_SelectDefault, "Video"));
         }
 
+        [Fact]
+        public void BritishPropertyReturnsItsBritishText() {
+            Assert.Equal("Favourite", Resources_en_gb.MarkedFavorite);
+            Assert.Equal("Favorite", Resources.MarkedFavorite);
+        }
+
         [Theory]
         [InlineData(typeof(Resources))]
+        [InlineData(typeof(Resources_en_gb))]
         public void EveryPropertyHasTextAndTheTableNoOtherKey(Type resources) {
             var properties = resources.GetProperties(BindingFlags.Public | BindingFlags.Static)
                 .Where(p => p.PropertyType == typeof(string)).ToList();
