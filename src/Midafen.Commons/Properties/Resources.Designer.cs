@@ -1,1317 +1,1928 @@
 namespace Midafen.Commons.Properties {
+    using System;
+    
+    
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
     public partial class Resources {
         
-        public static string Command_ReadingMedia {
-            get {
-                return ResourceManager.GetString("Command_ReadingMedia", resourceCulture);
-            }
-        }
-        
-        public static string Command_Refresh {
-            get {
-                return ResourceManager.GetString("Command_Refresh", resourceCulture);
-            }
-        }
+        private static global::System.Resources.ResourceManager resourceMan;
         
-        public static string Command_RefreshGroupFilter {
-            get {
-                return ResourceManager.GetString("Command_RefreshGroupFilter", resourceCulture);
-            }
-        }
+        private static global::System.Globalization.CultureInfo resourceCulture;
         
-        public static string Command_SearchMal {
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return ResourceManager.GetString("Command_SearchMal", resourceCulture);
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Midafen.Commons.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
         
-        public static string Command_SearchTMDb {
+        /// <summary>
+        ///   Looks up a localized string similar to TvDB Page.
+        /// </summary>
+        public static string EpisodeDetail_TvDBLink {
             get {
-                return ResourceManager.GetString("Command_SearchTMDb", resourceCulture);
+                return ResourceManager.GetString("EpisodeDetail_TvDBLink", resourceCulture);
             }
         }
         
-        public static string Command_SearchTrakt {
+        /// <summary>
+        ///   Looks up a localized string similar to Style.
+        /// </summary>
+        public static string EpisodeDetailStyle {
             get {
-                return ResourceManager.GetString("Command_SearchTrakt", resourceCulture);
+                return ResourceManager.GetString("EpisodeDetailStyle", resourceCulture);
             }
         }
         
-        public static string Command_SearchTvDB {
+        /// <summary>
+        ///   Looks up a localized string similar to Just Episode Number.
+        /// </summary>
+        public static string EpisodeDetailStyle_Option1 {
             get {
-                return ResourceManager.GetString("Command_SearchTvDB", resourceCulture);
+                return ResourceManager.GetString("EpisodeDetailStyle_Option1", resourceCulture);
             }
         }
         
-        public static string Command_SendAnimeAzure {
+        /// <summary>
+        ///   Looks up a localized string similar to Prefix Episode Type.
+        /// </summary>
+        public static string EpisodeDetailStyle_Option2 {
             get {
-                return ResourceManager.GetString("Command_SendAnimeAzure", resourceCulture);
+                return ResourceManager.GetString("EpisodeDetailStyle_Option2", resourceCulture);
             }
         }
         
-        public static string Command_SendAnimeFull {
+        public static string EpisodeDetailStyle_Option3 {
             get {
-                return ResourceManager.GetString("Command_SendAnimeFull", resourceCulture);
+                return ResourceManager.GetString("EpisodeDetailStyle_Option3", resourceCulture);
             }
         }
         
-        public static string Command_SendAnimeTitle {
+        /// <summary>
+        ///   Looks up a localized string similar to Mark All Unwatched.
+        /// </summary>
+        public static string EpisodeMarkAllUnwatched {
             get {
-                return ResourceManager.GetString("Command_SendAnimeTitle", resourceCulture);
+                return ResourceManager.GetString("EpisodeMarkAllUnwatched", resourceCulture);
             }
         }
         
-        public static string Command_SendAnonymousData {
+        /// <summary>
+        ///   Looks up a localized string similar to Mark All Watched.
+        /// </summary>
+        public static string EpisodeMarkAllWatched {
             get {
-                return ResourceManager.GetString("Command_SendAnonymousData", resourceCulture);
+                return ResourceManager.GetString("EpisodeMarkAllWatched", resourceCulture);
             }
         }
         
-        public static string Command_StartingGeneral {
+        /// <summary>
+        ///   Looks up a localized string similar to Mark All Previous Watched.
+        /// </summary>
+        public static string EpisodeMarkAllWatchedPrevious {
             get {
-                return ResourceManager.GetString("Command_StartingGeneral", resourceCulture);
+                return ResourceManager.GetString("EpisodeMarkAllWatchedPrevious", resourceCulture);
             }
         }
         
-        public static string Command_StartingHasher {
+        /// <summary>
+        ///   Looks up a localized string similar to Episodes.
+        /// </summary>
+        public static string Episodes_AvAll {
             get {
-                return ResourceManager.GetString("Command_StartingHasher", resourceCulture);
+                return ResourceManager.GetString("Episodes_AvAll", resourceCulture);
             }
         }
         
-        public static string Command_StartingImages {
+        /// <summary>
+        ///   Looks up a localized string similar to Local Missing.
+        /// </summary>
+        public static string Episodes_AvMissing {
             get {
-                return ResourceManager.GetString("Command_StartingImages", resourceCulture);
+                return ResourceManager.GetString("Episodes_AvMissing", resourceCulture);
             }
         }
         
-        public static string Command_SyncMyList {
+        /// <summary>
+        ///   Looks up a localized string similar to Local Only.
+        /// </summary>
+        public static string Episodes_AvOnly {
             get {
-                return ResourceManager.GetString("Command_SyncMyList", resourceCulture);
+                return ResourceManager.GetString("Episodes_AvOnly", resourceCulture);
             }
         }
         
-        public static string Command_SyncPlex {
+        /// <summary>
+        ///   Looks up a localized string similar to Watched.
+        /// </summary>
+        public static string Episodes_Watched_All {
             get {
-                return ResourceManager.GetString("Command_SyncPlex", resourceCulture);
+                return ResourceManager.GetString("Episodes_Watched_All", resourceCulture);
             }
         }
         
-        public static string Command_SyncTrakt {
+        /// <summary>
+        ///   Looks up a localized string similar to Unwatched.
+        /// </summary>
+        public static string Episodes_Watched_Unwatched {
             get {
-                return ResourceManager.GetString("Command_SyncTrakt", resourceCulture);
+                return ResourceManager.GetString("Episodes_Watched_Unwatched", resourceCulture);
             }
         }
         
-        public static string Command_SyncTraktEpisodes {
+        /// <summary>
+        ///   Looks up a localized string similar to Watched Only.
+        /// </summary>
+        public static string Episodes_Watched_Watched {
             get {
-                return ResourceManager.GetString("Command_SyncTraktEpisodes", resourceCulture);
+                return ResourceManager.GetString("Episodes_Watched_Watched", resourceCulture);
             }
         }
         
-        public static string Command_SyncTraktSeries {
+        /// <summary>
+        ///   Looks up a localized string similar to Title Style.
+        /// </summary>
+        public static string EpisodeTitleSourceStyle {
             get {
-                return ResourceManager.GetString("Command_SyncTraktSeries", resourceCulture);
+                return ResourceManager.GetString("EpisodeTitleSourceStyle", resourceCulture);
             }
         }
         
-        public static string Command_SyncVotes {
+        public static string EpisodeType {
             get {
-                return ResourceManager.GetString("Command_SyncVotes", resourceCulture);
+                return ResourceManager.GetString("EpisodeType", resourceCulture);
             }
         }
         
-        public static string Command_TraktAddHistory {
+        /// <summary>
+        ///   Looks up a localized string similar to Credits.
+        /// </summary>
+        public static string EpisodeType_Credits {
             get {
-                return ResourceManager.GetString("Command_TraktAddHistory", resourceCulture);
+                return ResourceManager.GetString("EpisodeType_Credits", resourceCulture);
             }
         }
         
-        public static string Command_UpdateMALWatched {
+        /// <summary>
+        ///   Looks up a localized string similar to Episodes.
+        /// </summary>
+        public static string EpisodeType_Episodes {
             get {
-                return ResourceManager.GetString("Command_UpdateMALWatched", resourceCulture);
+                return ResourceManager.GetString("EpisodeType_Episodes", resourceCulture);
             }
         }
         
-        public static string Command_UpdateMyListInfo {
+        /// <summary>
+        ///   Looks up a localized string similar to Normal.
+        /// </summary>
+        public static string EpisodeType_Normal {
             get {
-                return ResourceManager.GetString("Command_UpdateMyListInfo", resourceCulture);
+                return ResourceManager.GetString("EpisodeType_Normal", resourceCulture);
             }
         }
         
-        public static string Command_UpdateMyListStats {
+        /// <summary>
+        ///   Looks up a localized string similar to Others.
+        /// </summary>
+        public static string EpisodeType_Other {
             get {
-                return ResourceManager.GetString("Command_UpdateMyListStats", resourceCulture);
+                return ResourceManager.GetString("EpisodeType_Other", resourceCulture);
             }
         }
         
-        public static string Command_UpdateTrakt {
+        /// <summary>
+        ///   Looks up a localized string similar to Parodies.
+        /// </summary>
+        public static string EpisodeType_Parody {
             get {
-                return ResourceManager.GetString("Command_UpdateTrakt", resourceCulture);
+                return ResourceManager.GetString("EpisodeType_Parody", resourceCulture);
             }
         }
         
-        public static string Command_UpdateTraktData {
+        /// <summary>
+        ///   Looks up a localized string similar to Specials.
+        /// </summary>
+        public static string EpisodeType_Specials {
             get {
-                return ResourceManager.GetString("Command_UpdateTraktData", resourceCulture);
+                return ResourceManager.GetString("EpisodeType_Specials", resourceCulture);
             }
         }
         
-        public static string Command_UploadMALWatched {
+        /// <summary>
+        ///   Looks up a localized string similar to Trailer.
+        /// </summary>
+        public static string EpisodeType_Trailer {
             get {
-                return ResourceManager.GetString("Command_UploadMALWatched", resourceCulture);
+                return ResourceManager.GetString("EpisodeType_Trailer", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages {
+        /// <summary>
+        ///   Looks up a localized string similar to Error.
+        /// </summary>
+        public static string Error {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages", resourceCulture);
+                return ResourceManager.GetString("Error", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages_AniDBCharacters {
+        /// <summary>
+        ///   Looks up a localized string similar to Series already exists.
+        /// </summary>
+        public static string ERROR_SeriesExists {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages_AniDBCharacters", resourceCulture);
+                return ResourceManager.GetString("ERROR_SeriesExists", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages_AniDBPosters {
+        public static string ErrorBlockedDll {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages_AniDBPosters", resourceCulture);
+                return ResourceManager.GetString("ErrorBlockedDll", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages_AniDBSeiyuus {
+        /// <summary>
+        ///   Looks up a localized string similar to Existing.
+        /// </summary>
+        public static string Existing {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages_AniDBSeiyuus", resourceCulture);
+                return ResourceManager.GetString("Existing", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages_MovieDBFanarts {
+        /// <summary>
+        ///   Looks up a localized string similar to Export.
+        /// </summary>
+        public static string Export {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages_MovieDBFanarts", resourceCulture);
+                return ResourceManager.GetString("Export", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages_MovieDBPosters {
+        /// <summary>
+        ///   Looks up a localized string similar to Exporting.
+        /// </summary>
+        public static string Exporting {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages_MovieDBPosters", resourceCulture);
+                return ResourceManager.GetString("Exporting", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages_TvDBBanners {
+        /// <summary>
+        ///   Looks up a localized string similar to Fanart.
+        /// </summary>
+        public static string Fanart {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages_TvDBBanners", resourceCulture);
+                return ResourceManager.GetString("Fanart", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages_TvDBEpisodes {
+        /// <summary>
+        ///   Looks up a localized string similar to Favorite.
+        /// </summary>
+        public static string Favorite {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages_TvDBEpisodes", resourceCulture);
+                return ResourceManager.GetString("Favorite", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages_TvDBFanarts {
+        /// <summary>
+        ///   Looks up a localized string similar to Files.
+        /// </summary>
+        public static string Files {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages_TvDBFanarts", resourceCulture);
+                return ResourceManager.GetString("Files", resourceCulture);
             }
         }
         
-        public static string Command_ValidateAllImages_TvDBPosters {
+        /// <summary>
+        ///   Looks up a localized string similar to Default Video Removed.
+        /// </summary>
+        public static string Files_DefaultRemoved {
             get {
-                return ResourceManager.GetString("Command_ValidateAllImages_TvDBPosters", resourceCulture);
+                return ResourceManager.GetString("Files_DefaultRemoved", resourceCulture);
             }
         }
         
-        public static string Command_VoteAnime {
+        /// <summary>
+        ///   Looks up a localized string similar to Open.
+        /// </summary>
+        public static string Files_Open {
             get {
-                return ResourceManager.GetString("Command_VoteAnime", resourceCulture);
+                return ResourceManager.GetString("Files_Open", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheDeleteXRefAniDBMAL {
+        /// <summary>
+        ///   Looks up a localized string similar to Select Default {0}.
+        /// </summary>
+        public static string Files_SelectDefault {
             get {
-                return ResourceManager.GetString("Command_WebCacheDeleteXRefAniDBMAL", resourceCulture);
+                return ResourceManager.GetString("Files_SelectDefault", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheDeleteXRefAniDBOther {
+        /// <summary>
+        ///   Looks up a localized string similar to Set Default Video.
+        /// </summary>
+        public static string Files_SetDefault {
             get {
-                return ResourceManager.GetString("Command_WebCacheDeleteXRefAniDBOther", resourceCulture);
+                return ResourceManager.GetString("Files_SetDefault", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheDeleteXRefAniDBTrakt {
+        /// <summary>
+        ///   Looks up a localized string similar to Selected.
+        /// </summary>
+        public static string FilesSelected {
             get {
-                return ResourceManager.GetString("Command_WebCacheDeleteXRefAniDBTrakt", resourceCulture);
+                return ResourceManager.GetString("FilesSelected", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheDeleteXRefAniDBTvDB {
+        /// <summary>
+        ///   Looks up a localized string similar to Files.
+        /// </summary>
+        public static string FileSummary {
             get {
-                return ResourceManager.GetString("Command_WebCacheDeleteXRefAniDBTvDB", resourceCulture);
+                return ResourceManager.GetString("FileSummary", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheDeleteXRefFileEpisode {
+        /// <summary>
+        ///   Looks up a localized string similar to Filter.
+        /// </summary>
+        public static string Filter {
             get {
-                return ResourceManager.GetString("Command_WebCacheDeleteXRefFileEpisode", resourceCulture);
+                return ResourceManager.GetString("Filter", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheSendXRefAniDBMAL {
+        /// <summary>
+        ///   Looks up a localized string similar to Recently Added.
+        /// </summary>
+        public static string Filter_Added {
             get {
-                return ResourceManager.GetString("Command_WebCacheSendXRefAniDBMAL", resourceCulture);
+                return ResourceManager.GetString("Filter_Added", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheSendXRefAniDBOther {
+        /// <summary>
+        ///   Looks up a localized string similar to Currently Airing.
+        /// </summary>
+        public static string Filter_Airing {
             get {
-                return ResourceManager.GetString("Command_WebCacheSendXRefAniDBOther", resourceCulture);
+                return ResourceManager.GetString("Filter_Airing", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheSendXRefAniDBTrakt {
+        /// <summary>
+        ///   Looks up a localized string similar to Everything.
+        /// </summary>
+        public static string Filter_All {
             get {
-                return ResourceManager.GetString("Command_WebCacheSendXRefAniDBTrakt", resourceCulture);
+                return ResourceManager.GetString("Filter_All", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheSendXRefAniDBTvDB {
+        /// <summary>
+        ///   Looks up a localized string similar to Continue Watching.
+        /// </summary>
+        public static string Filter_Continue {
             get {
-                return ResourceManager.GetString("Command_WebCacheSendXRefAniDBTvDB", resourceCulture);
+                return ResourceManager.GetString("Filter_Continue", resourceCulture);
             }
         }
         
-        public static string Command_WebCacheSendXRefFileEpisode {
+        /// <summary>
+        ///   Looks up a localized string similar to Create All Filters (take a while, just once).
+        /// </summary>
+        public static string Filter_CreateAll {
             get {
-                return ResourceManager.GetString("Command_WebCacheSendXRefFileEpisode", resourceCulture);
+                return ResourceManager.GetString("Filter_CreateAll", resourceCulture);
             }
         }
         
-        public static string Community_AdminApproved {
+        /// <summary>
+        ///   Looks up a localized string similar to Create Continue Watching Filters (take a while, just once).
+        /// </summary>
+        public static string Filter_CreateContinueWatching {
             get {
-                return ResourceManager.GetString("Community_AdminApproved", resourceCulture);
+                return ResourceManager.GetString("Filter_CreateContinueWatching", resourceCulture);
             }
         }
         
-        public static string Community_AniDBID {
+        /// <summary>
+        ///   Looks up a localized string similar to Creating Season Filters Calculation (take a while, just once).
+        /// </summary>
+        public static string Filter_CreatingSeason {
             get {
-                return ResourceManager.GetString("Community_AniDBID", resourceCulture);
+                return ResourceManager.GetString("Filter_CreatingSeason", resourceCulture);
             }
         }
         
-        public static string Community_Approve {
+        /// <summary>
+        ///   Looks up a localized string similar to Creating Tag Filters Calculation  (take a while, just once).
+        /// </summary>
+        public static string Filter_CreatingTag {
             get {
-                return ResourceManager.GetString("Community_Approve", resourceCulture);
+                return ResourceManager.GetString("Filter_CreatingTag", resourceCulture);
             }
         }
         
-        public static string Community_CommunityCheck {
+        /// <summary>
+        ///   Looks up a localized string similar to Creating Year Filters Calculation (take a while, just once).
+        /// </summary>
+        public static string Filter_CreatingYear {
             get {
-                return ResourceManager.GetString("Community_CommunityCheck", resourceCulture);
+                return ResourceManager.GetString("Filter_CreatingYear", resourceCulture);
             }
         }
         
-        public static string Community_CommunityLink {
+        /// <summary>
+        ///   Looks up a localized string similar to Delete Condition.
+        /// </summary>
+        public static string Filter_DeleteCondition {
             get {
-                return ResourceManager.GetString("Community_CommunityLink", resourceCulture);
+                return ResourceManager.GetString("Filter_DeleteCondition", resourceCulture);
             }
         }
         
-        public static string Community_Filter {
+        /// <summary>
+        ///   Looks up a localized string similar to Delete Filter.
+        /// </summary>
+        public static string Filter_DeleteGroup {
             get {
-                return ResourceManager.GetString("Community_Filter", resourceCulture);
+                return ResourceManager.GetString("Filter_DeleteGroup", resourceCulture);
             }
         }
         
-        public static string Community_Filters {
+        /// <summary>
+        ///   Looks up a localized string similar to Delete Sort Criteria.
+        /// </summary>
+        public static string Filter_DeleteSort {
             get {
-                return ResourceManager.GetString("Community_Filters", resourceCulture);
+                return ResourceManager.GetString("Filter_DeleteSort", resourceCulture);
             }
         }
         
-        public static string Community_GettingData {
+        /// <summary>
+        ///   Looks up a localized string similar to Favourites.
+        /// </summary>
+        public static string Filter_Favorites {
             get {
-                return ResourceManager.GetString("Community_GettingData", resourceCulture);
+                return ResourceManager.GetString("Filter_Favorites", resourceCulture);
             }
         }
         
-        public static string Community_HasTraktLink {
+        /// <summary>
+        ///   Looks up a localized string similar to Custom Filter.
+        /// </summary>
+        public static string Filter_Filter {
             get {
-                return ResourceManager.GetString("Community_HasTraktLink", resourceCulture);
+                return ResourceManager.GetString("Filter_Filter", resourceCulture);
             }
         }
         
-        public static string Community_LinkDifferent {
+        /// <summary>
+        ///   Looks up a localized string similar to Missing TvDB Link.
+        /// </summary>
+        public static string Filter_LinkMissing {
             get {
-                return ResourceManager.GetString("Community_LinkDifferent", resourceCulture);
+                return ResourceManager.GetString("Filter_LinkMissing", resourceCulture);
             }
         }
         
-        public static string Community_LinkMissing {
+        /// <summary>
+        ///   Looks up a localized string similar to Missing Episodes.
+        /// </summary>
+        public static string Filter_MissingEpisodes {
             get {
-                return ResourceManager.GetString("Community_LinkMissing", resourceCulture);
+                return ResourceManager.GetString("Filter_MissingEpisodes", resourceCulture);
             }
         }
         
-        public static string Community_Match {
+        /// <summary>
+        ///   Looks up a localized string similar to New Unwatched Episodes.
+        /// </summary>
+        public static string Filter_New {
             get {
-                return ResourceManager.GetString("Community_Match", resourceCulture);
+                return ResourceManager.GetString("Filter_New", resourceCulture);
             }
         }
         
-        public static string Community_ProblemStop {
+        public static string Filter_PlaylistMissing {
             get {
-                return ResourceManager.GetString("Community_ProblemStop", resourceCulture);
+                return ResourceManager.GetString("Filter_PlaylistMissing", resourceCulture);
             }
         }
         
-        public static string Community_Random {
+        /// <summary>
+        ///   Looks up a localized string similar to Recalculate Contents.
+        /// </summary>
+        public static string Filter_Recalc {
             get {
-                return ResourceManager.GetString("Community_Random", resourceCulture);
+                return ResourceManager.GetString("Filter_Recalc", resourceCulture);
             }
         }
         
-        public static string Community_Refresh {
+        /// <summary>
+        ///   Looks up a localized string similar to Recently Watched.
+        /// </summary>
+        public static string Filter_RecentlyWatched {
             get {
-                return ResourceManager.GetString("Community_Refresh", resourceCulture);
+                return ResourceManager.GetString("Filter_RecentlyWatched", resourceCulture);
             }
         }
         
-        public static string Community_Revoke {
+        /// <summary>
+        ///   Looks up a localized string similar to Seasons.
+        /// </summary>
+        public static string Filter_Seasons {
             get {
-                return ResourceManager.GetString("Community_Revoke", resourceCulture);
+                return ResourceManager.GetString("Filter_Seasons", resourceCulture);
             }
         }
         
-        public static string Community_Search {
+        /// <summary>
+        ///   Looks up a localized string similar to Tags.
+        /// </summary>
+        public static string Filter_Tags {
             get {
-                return ResourceManager.GetString("Community_Search", resourceCulture);
+                return ResourceManager.GetString("Filter_Tags", resourceCulture);
             }
         }
         
-        public static string Community_Searching {
+        /// <summary>
+        ///   Looks up a localized string similar to Votes.
+        /// </summary>
+        public static string Filter_Votes {
             get {
-                return ResourceManager.GetString("Community_Searching", resourceCulture);
+                return ResourceManager.GetString("Filter_Votes", resourceCulture);
             }
         }
         
-        public static string Community_SeasonNumber {
+        /// <summary>
+        ///   Looks up a localized string similar to Years.
+        /// </summary>
+        public static string Filter_Years {
             get {
-                return ResourceManager.GetString("Community_SeasonNumber", resourceCulture);
+                return ResourceManager.GetString("Filter_Years", resourceCulture);
             }
         }
         
-        public static string Community_SeriesName {
+        /// <summary>
+        ///   Looks up a localized string similar to Value.
+        /// </summary>
+        public static string FilterValue {
             get {
-                return ResourceManager.GetString("Community_SeriesName", resourceCulture);
+                return ResourceManager.GetString("FilterValue", resourceCulture);
             }
         }
         
-        public static string Community_StartEp {
+        /// <summary>
+        ///   Looks up a localized string similar to Finish.
+        /// </summary>
+        public static string Finish {
             get {
-                return ResourceManager.GetString("Community_StartEp", resourceCulture);
+                return ResourceManager.GetString("Finish", resourceCulture);
             }
         }
         
-        public static string Community_StartEpNumber {
+        /// <summary>
+        ///   Looks up a localized string similar to Finish Editing.
+        /// </summary>
+        public static string FinishEditing {
             get {
-                return ResourceManager.GetString("Community_StartEpNumber", resourceCulture);
+                return ResourceManager.GetString("FinishEditing", resourceCulture);
             }
         }
         
-        public static string Community_Status {
+        /// <summary>
+        ///   Looks up a localized string similar to Force Refresh.
+        /// </summary>
+        public static string ForceRefresh {
             get {
-                return ResourceManager.GetString("Community_Status", resourceCulture);
+                return ResourceManager.GetString("ForceRefresh", resourceCulture);
             }
         }
         
-        public static string Community_Trakt {
+        /// <summary>
+        ///   Looks up a localized string similar to Clear.
+        /// </summary>
+        public static string General_Clear {
             get {
-                return ResourceManager.GetString("Community_Trakt", resourceCulture);
+                return ResourceManager.GetString("General_Clear", resourceCulture);
             }
         }
         
-        public static string Community_TraktApproval {
+        /// <summary>
+        ///   Looks up a localized string similar to Paused.
+        /// </summary>
+        public static string General_Paused {
             get {
-                return ResourceManager.GetString("Community_TraktApproval", resourceCulture);
+                return ResourceManager.GetString("General_Paused", resourceCulture);
             }
         }
         
-        public static string Community_TraktCompare {
+        /// <summary>
+        ///   Looks up a localized string similar to Running.
+        /// </summary>
+        public static string General_Running {
             get {
-                return ResourceManager.GetString("Community_TraktCompare", resourceCulture);
+                return ResourceManager.GetString("General_Running", resourceCulture);
             }
         }
         
-        public static string Community_TraktDataCheck {
+        /// <summary>
+        ///   Looks up a localized string similar to Get.
+        /// </summary>
+        public static string Get {
             get {
-                return ResourceManager.GetString("Community_TraktDataCheck", resourceCulture);
+                return ResourceManager.GetString("Get", resourceCulture);
             }
         }
         
-        public static string Community_TraktID {
+        /// <summary>
+        ///   Looks up a localized string similar to Get Missing Data.
+        /// </summary>
+        public static string GetMissingData {
             get {
-                return ResourceManager.GetString("Community_TraktID", resourceCulture);
+                return ResourceManager.GetString("GetMissingData", resourceCulture);
             }
         }
         
-        public static string Community_TraktPopulating {
+        /// <summary>
+        ///   Looks up a localized string similar to Group.
+        /// </summary>
+        public static string Group {
             get {
-                return ResourceManager.GetString("Community_TraktPopulating", resourceCulture);
+                return ResourceManager.GetString("Group", resourceCulture);
             }
         }
         
-        public static string Community_TraktProgress {
+        /// <summary>
+        ///   Looks up a localized string similar to Group Filter Name.
+        /// </summary>
+        public static string Group_FilterName {
             get {
-                return ResourceManager.GetString("Community_TraktProgress", resourceCulture);
+                return ResourceManager.GetString("Group_FilterName", resourceCulture);
             }
         }
         
-        public static string Community_TraktRef {
+        /// <summary>
+        ///   Looks up a localized string similar to Groups in GroupFilter.
+        /// </summary>
+        public static string Group_GroupCount {
             get {
-                return ResourceManager.GetString("Community_TraktRef", resourceCulture);
+                return ResourceManager.GetString("Group_GroupCount", resourceCulture);
             }
         }
         
-        public static string Community_TraktRemoveBad {
+        /// <summary>
+        ///   Looks up a localized string similar to Groups.
+        /// </summary>
+        public static string Group_Groups {
             get {
-                return ResourceManager.GetString("Community_TraktRemoveBad", resourceCulture);
+                return ResourceManager.GetString("Group_Groups", resourceCulture);
             }
         }
         
-        public static string Community_TraktSeriesCheck {
+        /// <summary>
+        ///   Looks up a localized string similar to All Groups.
+        /// </summary>
+        public static string GroupFilter_All {
             get {
-                return ResourceManager.GetString("Community_TraktSeriesCheck", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_All", resourceCulture);
             }
         }
         
-        public static string Community_TraktTitle {
+        /// <summary>
+        ///   Looks up a localized string similar to Apply To Series.
+        /// </summary>
+        public static string GroupFilter_ApplyToSeries {
             get {
-                return ResourceManager.GetString("Community_TraktTitle", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_ApplyToSeries", resourceCulture);
             }
         }
         
-        public static string Community_TraktValid {
+        /// <summary>
+        ///   Looks up a localized string similar to Base Condition.
+        /// </summary>
+        public static string GroupFilter_BaseCondition {
             get {
-                return ResourceManager.GetString("Community_TraktValid", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_BaseCondition", resourceCulture);
             }
         }
         
-        public static string Community_TvDBApproval {
+        /// <summary>
+        ///   Looks up a localized string similar to Exclude All.
+        /// </summary>
+        public static string GroupFilter_BaseCondition_ExcludeAll {
             get {
-                return ResourceManager.GetString("Community_TvDBApproval", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_BaseCondition_ExcludeAll", resourceCulture);
             }
         }
         
-        public static string Community_TvDBID {
+        /// <summary>
+        ///   Looks up a localized string similar to Include All.
+        /// </summary>
+        public static string GroupFilter_BaseCondition_IncludeAll {
             get {
-                return ResourceManager.GetString("Community_TvDBID", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_BaseCondition_IncludeAll", resourceCulture);
             }
         }
         
-        public static string Community_TvDBTitle {
+        /// <summary>
+        ///   Looks up a localized string similar to The FIRST category that matches will be applied to the file, in the order they appear.
+        /// </summary>
+        public static string GroupFilter_Category_Help {
             get {
-                return ResourceManager.GetString("Community_TvDBTitle", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_Category_Help", resourceCulture);
             }
         }
         
-        public static string Community_Username {
+        /// <summary>
+        ///   Looks up a localized string similar to Validate &amp; Remove.
+        /// </summary>
+        public static string GroupFilter_Cleanup {
             get {
-                return ResourceManager.GetString("Community_Username", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_Cleanup", resourceCulture);
             }
         }
         
-        public static string Community_ValidTraktLink {
+        /// <summary>
+        ///   Looks up a localized string similar to Condition.
+        /// </summary>
+        public static string GroupFilter_Condition {
             get {
-                return ResourceManager.GetString("Community_ValidTraktLink", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_Condition", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_AniDBStart {
+        /// <summary>
+        ///   Looks up a localized string similar to Favorites.
+        /// </summary>
+        public static string GroupFilter_Favorites {
             get {
-                return ResourceManager.GetString("CommunityLinks_AniDBStart", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_Favorites", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_ApprovalExists {
+        /// <summary>
+        ///   Looks up a localized string similar to Integer Only.
+        /// </summary>
+        public static string GroupFilter_IntegerOnly {
             get {
-                return ResourceManager.GetString("CommunityLinks_ApprovalExists", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_IntegerOnly", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_AutoLink {
+        /// <summary>
+        ///   Looks up a localized string similar to Missing.
+        /// </summary>
+        public static string GroupFilter_Missing {
             get {
-                return ResourceManager.GetString("CommunityLinks_AutoLink", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_Missing", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_CheckingOnline {
+        /// <summary>
+        ///   Looks up a localized string similar to Predefined.
+        /// </summary>
+        public static string GroupFilter_Predefined {
             get {
-                return ResourceManager.GetString("CommunityLinks_CheckingOnline", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_Predefined", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_CommandQueued {
+        /// <summary>
+        ///   Looks up a localized string similar to Random Episode.
+        /// </summary>
+        public static string GroupFilter_RandomEpisode {
             get {
-                return ResourceManager.GetString("CommunityLinks_CommandQueued", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_RandomEpisode", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_DeleteLink {
+        /// <summary>
+        ///   Looks up a localized string similar to Random Series.
+        /// </summary>
+        public static string GroupFilter_RandomSeries {
             get {
-                return ResourceManager.GetString("CommunityLinks_DeleteLink", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_RandomSeries", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_Edit {
+        /// <summary>
+        ///   Looks up a localized string similar to Sorting.
+        /// </summary>
+        public static string GroupFilter_Sorting {
             get {
-                return ResourceManager.GetString("CommunityLinks_Edit", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_Sorting", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_MAL {
+        /// <summary>
+        ///   Looks up a localized string similar to The FIRST value in each of these lists is used to determine sorting.
+        /// </summary>
+        public static string GroupFilter_VideoQuality_Help {
             get {
-                return ResourceManager.GetString("CommunityLinks_MAL", resourceCulture);
+                return ResourceManager.GetString("GroupFilter_VideoQuality_Help", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_Movie {
+        /// <summary>
+        ///   Looks up a localized string similar to Conditions.
+        /// </summary>
+        public static string GroupFilterConditions {
             get {
-                return ResourceManager.GetString("CommunityLinks_Movie", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditions", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_NeedApproval {
+        /// <summary>
+        ///   Looks up a localized string similar to Condition Type.
+        /// </summary>
+        public static string GroupFilterConditionType {
             get {
-                return ResourceManager.GetString("CommunityLinks_NeedApproval", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_NoLinks {
+        /// <summary>
+        ///   Looks up a localized string similar to Air Date.
+        /// </summary>
+        public static string GroupFilterConditionType_AirDate {
             get {
-                return ResourceManager.GetString("CommunityLinks_NoLinks", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AirDate", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_NoLinksAvailable {
+        /// <summary>
+        ///   Looks up a localized string similar to Watched.
+        /// </summary>
+        public static string GroupFilterConditionType_AllEpisodesWatched {
             get {
-                return ResourceManager.GetString("CommunityLinks_NoLinksAvailable", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AllEpisodesWatched", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_ShowAdmin {
+        /// <summary>
+        ///   Looks up a localized string similar to AniDB Rating.
+        /// </summary>
+        public static string GroupFilterConditionType_AniDBRating {
             get {
-                return ResourceManager.GetString("CommunityLinks_ShowAdmin", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AniDBRating", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_Start {
+        /// <summary>
+        ///   Looks up a localized string similar to Anime Group.
+        /// </summary>
+        public static string GroupFilterConditionType_AnimeGroup {
             get {
-                return ResourceManager.GetString("CommunityLinks_Start", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AnimeGroup", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_TMDb {
+        /// <summary>
+        ///   Looks up a localized string similar to Anime Type.
+        /// </summary>
+        public static string GroupFilterConditionType_AnimeType {
             get {
-                return ResourceManager.GetString("CommunityLinks_TMDb", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AnimeType", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_Trakt {
+        /// <summary>
+        ///   Looks up a localized string similar to MAL Assigned.
+        /// </summary>
+        public static string GroupFilterConditionType_AssignedMALInfo {
             get {
-                return ResourceManager.GetString("CommunityLinks_Trakt", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AssignedMALInfo", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_TraktTV {
+        /// <summary>
+        ///   Looks up a localized string similar to MovieDB Assigned.
+        /// </summary>
+        public static string GroupFilterConditionType_AssignedMovieDBInfo {
             get {
-                return ResourceManager.GetString("CommunityLinks_TraktTV", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AssignedMovieDBInfo", resourceCulture);
             }
         }
         
-        public static string CommunityLinks_TvDB {
+        /// <summary>
+        ///   Looks up a localized string similar to Trakt Assigned.
+        /// </summary>
+        public static string GroupFilterConditionType_AssignedTraktInfo {
             get {
-                return ResourceManager.GetString("CommunityLinks_TvDB", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AssignedTraktInfo", resourceCulture);
             }
         }
         
-        public static string CommunityLins_UseMyLinks {
+        /// <summary>
+        ///   Looks up a localized string similar to TvDB Assigned.
+        /// </summary>
+        public static string GroupFilterConditionType_AssignedTvDBInfo {
             get {
-                return ResourceManager.GetString("CommunityLins_UseMyLinks", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AssignedTvDBInfo", resourceCulture);
             }
         }
         
-        public static string CommunityRecommendation {
+        /// <summary>
+        ///   Looks up a localized string similar to Moviedb or TvDB Assigned.
+        /// </summary>
+        public static string GroupFilterConditionType_AssignedTvDBOrMovieDBInfo {
             get {
-                return ResourceManager.GetString("CommunityRecommendation", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AssignedTvDBOrMovieDBInfo", resourceCulture);
             }
         }
         
-        public static string Complete {
+        /// <summary>
+        ///   Looks up a localized string similar to Audio Language.
+        /// </summary>
+        public static string GroupFilterConditionType_AudioLanguage {
             get {
-                return ResourceManager.GetString("Complete", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_AudioLanguage", resourceCulture);
             }
         }
         
-        public static string Confirm {
+        /// <summary>
+        ///   Looks up a localized string similar to Category.
+        /// </summary>
+        public static string GroupFilterConditionType_Category {
             get {
-                return ResourceManager.GetString("Confirm", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_Category", resourceCulture);
             }
         }
         
-        public static string Constants_Continue {
+        /// <summary>
+        ///   Looks up a localized string similar to Completed Series.
+        /// </summary>
+        public static string GroupFilterConditionType_CompletedSeries {
             get {
-                return ResourceManager.GetString("Constants_Continue", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_CompletedSeries", resourceCulture);
             }
         }
         
-        public static string Constants_MainCharacter {
+        /// <summary>
+        ///   Looks up a localized string similar to Custom Tag.
+        /// </summary>
+        public static string GroupFilterConditionType_CustomTag {
             get {
-                return ResourceManager.GetString("Constants_MainCharacter", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_CustomTag", resourceCulture);
             }
         }
         
-        public static string CopyED2KClipboard {
+        /// <summary>
+        ///   Looks up a localized string similar to Episode Added Date.
+        /// </summary>
+        public static string GroupFilterConditionType_EpisodeAddedDate {
             get {
-                return ResourceManager.GetString("CopyED2KClipboard", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_EpisodeAddedDate", resourceCulture);
             }
         }
         
-        public static string CRC32 {
+        /// <summary>
+        ///   Looks up a localized string similar to Episode Count.
+        /// </summary>
+        public static string GroupFilterConditionType_EpisodeCount {
             get {
-                return ResourceManager.GetString("CRC32", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_EpisodeCount", resourceCulture);
             }
         }
         
-        public static string CrossRefSummary {
+        /// <summary>
+        ///   Looks up a localized string similar to Episode Watched Date.
+        /// </summary>
+        public static string GroupFilterConditionType_EpisodeWatchedDate {
             get {
-                return ResourceManager.GetString("CrossRefSummary", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_EpisodeWatchedDate", resourceCulture);
             }
         }
         
-        public static string CustomTag_BlurayComplete {
+        /// <summary>
+        ///   Looks up a localized string similar to Favourite.
+        /// </summary>
+        public static string GroupFilterConditionType_Favourite {
             get {
-                return ResourceManager.GetString("CustomTag_BlurayComplete", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_Favourite", resourceCulture);
             }
         }
         
-        public static string CustomTag_BlurayCompleteInfo {
+        /// <summary>
+        ///   Looks up a localized string similar to Finished Airing.
+        /// </summary>
+        public static string GroupFilterConditionType_FinishedAiring {
             get {
-                return ResourceManager.GetString("CustomTag_BlurayCompleteInfo", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_FinishedAiring", resourceCulture);
             }
         }
         
-        public static string CustomTag_Description {
+        /// <summary>
+        ///   Looks up a localized string similar to Has Unwatched Episodes.
+        /// </summary>
+        public static string GroupFilterConditionType_HasUnwatchedEpisodes {
             get {
-                return ResourceManager.GetString("CustomTag_Description", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_HasUnwatchedEpisodes", resourceCulture);
             }
         }
         
-        public static string CustomTag_Dropped {
+        /// <summary>
+        ///   Looks up a localized string similar to Has Watched Episodes.
+        /// </summary>
+        public static string GroupFilterConditionType_HasWatchedEpisodes {
             get {
-                return ResourceManager.GetString("CustomTag_Dropped", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_HasWatchedEpisodes", resourceCulture);
             }
         }
         
-        public static string CustomTag_DroppedInfo {
+        /// <summary>
+        ///   Looks up a localized string similar to Latest Episode Air Date.
+        /// </summary>
+        public static string GroupFilterConditionType_LatestEpisodeAirDate {
             get {
-                return ResourceManager.GetString("CustomTag_DroppedInfo", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_LatestEpisodeAirDate", resourceCulture);
             }
         }
         
-        public static string CustomTag_EnterName {
+        /// <summary>
+        ///   Looks up a localized string similar to Missing Episodes.
+        /// </summary>
+        public static string GroupFilterConditionType_MissingEpisodes {
             get {
-                return ResourceManager.GetString("CustomTag_EnterName", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_MissingEpisodes", resourceCulture);
             }
         }
         
-        public static string CustomTag_Name {
+        /// <summary>
+        ///   Looks up a localized string similar to Missing Episodes Collecting.
+        /// </summary>
+        public static string GroupFilterConditionType_MissingEpisodesCollecting {
             get {
-                return ResourceManager.GetString("CustomTag_Name", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_MissingEpisodesCollecting", resourceCulture);
             }
         }
         
-        public static string CustomTag_Ongoing {
+        /// <summary>
+        ///   Looks up a localized string similar to Release Group.
+        /// </summary>
+        public static string GroupFilterConditionType_ReleaseGroup {
             get {
-                return ResourceManager.GetString("CustomTag_Ongoing", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_ReleaseGroup", resourceCulture);
             }
         }
         
-        public static string CustomTag_OngoingInfo {
+        /// <summary>
+        ///   Looks up a localized string similar to Season.
+        /// </summary>
+        public static string GroupFilterConditionType_Season {
             get {
-                return ResourceManager.GetString("CustomTag_OngoingInfo", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_Season", resourceCulture);
             }
         }
         
-        public static string CustomTag_Pinned {
+        /// <summary>
+        ///   Looks up a localized string similar to Series Date.
+        /// </summary>
+        public static string GroupFilterConditionType_SeriesDate {
             get {
-                return ResourceManager.GetString("CustomTag_Pinned", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_SeriesDate", resourceCulture);
             }
         }
         
-        public static string CustomTag_PinnedInfo {
+        /// <summary>
+        ///   Looks up a localized string similar to Studio.
+        /// </summary>
+        public static string GroupFilterConditionType_Studio {
             get {
-                return ResourceManager.GetString("CustomTag_PinnedInfo", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_Studio", resourceCulture);
             }
         }
         
-        public static string CustomTag_SeriesComplete {
+        /// <summary>
+        ///   Looks up a localized string similar to Subtitle Language.
+        /// </summary>
+        public static string GroupFilterConditionType_SubtitleLanguage {
             get {
-                return ResourceManager.GetString("CustomTag_SeriesComplete", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_SubtitleLanguage", resourceCulture);
             }
         }
         
-        public static string CustomTag_SeriesCompleteInfo {
+        /// <summary>
+        ///   Looks up a localized string similar to Tag.
+        /// </summary>
+        public static string GroupFilterConditionType_Tag {
             get {
-                return ResourceManager.GetString("CustomTag_SeriesCompleteInfo", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_Tag", resourceCulture);
             }
         }
         
-        public static string Dash_MiniCalendar {
+        public static string GroupFilterConditionType_UserRating {
             get {
-                return ResourceManager.GetString("Dash_MiniCalendar", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_UserRating", resourceCulture);
             }
         }
         
-        public static string Dash_RecDownload {
+        /// <summary>
+        ///   Looks up a localized string similar to User has Voted.
+        /// </summary>
+        public static string GroupFilterConditionType_UserVoted {
             get {
-                return ResourceManager.GetString("Dash_RecDownload", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_UserVoted", resourceCulture);
             }
         }
         
-        public static string Dash_RecentEpisodes {
+        /// <summary>
+        ///   Looks up a localized string similar to User has Voted Any.
+        /// </summary>
+        public static string GroupFilterConditionType_UserVotedAny {
             get {
-                return ResourceManager.GetString("Dash_RecentEpisodes", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_UserVotedAny", resourceCulture);
             }
         }
         
-        public static string Dash_RecWatch {
+        /// <summary>
+        ///   Looks up a localized string similar to Video Quality.
+        /// </summary>
+        public static string GroupFilterConditionType_VideoQuality {
             get {
-                return ResourceManager.GetString("Dash_RecWatch", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_VideoQuality", resourceCulture);
             }
         }
         
-        public static string Dash_SeriesMissingEps {
+        /// <summary>
+        ///   Looks up a localized string similar to Year.
+        /// </summary>
+        public static string GroupFilterConditionType_Year {
             get {
-                return ResourceManager.GetString("Dash_SeriesMissingEps", resourceCulture);
+                return ResourceManager.GetString("GroupFilterConditionType_Year", resourceCulture);
             }
         }
         
-        public static string Dash_TraktFriends {
+        /// <summary>
+        ///   Looks up a localized string similar to Sort Direction.
+        /// </summary>
+        public static string GroupFilterDirection {
             get {
-                return ResourceManager.GetString("Dash_TraktFriends", resourceCulture);
+                return ResourceManager.GetString("GroupFilterDirection", resourceCulture);
             }
         }
         
-        public static string Dash_WatchNextEp_Recent {
+        /// <summary>
+        ///   Looks up a localized string similar to Condition Operator.
+        /// </summary>
+        public static string GroupFilterOperator {
             get {
-                return ResourceManager.GetString("Dash_WatchNextEp_Recent", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator", resourceCulture);
             }
         }
         
-        public static string Dashboard_Added {
+        /// <summary>
+        ///   Looks up a localized string similar to Is Exactly.
+        /// </summary>
+        public static string GroupFilterOperator_Equals {
             get {
-                return ResourceManager.GetString("Dashboard_Added", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_Equals", resourceCulture);
             }
         }
         
-        public static string Dashboard_Bookmark {
+        /// <summary>
+        ///   Looks up a localized string similar to Exclude.
+        /// </summary>
+        public static string GroupFilterOperator_Exclude {
             get {
-                return ResourceManager.GetString("Dashboard_Bookmark", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_Exclude", resourceCulture);
             }
         }
         
-        public static string Dashboard_Download {
+        /// <summary>
+        ///   Looks up a localized string similar to Is Greater Than.
+        /// </summary>
+        public static string GroupFilterOperator_GreaterThan {
             get {
-                return ResourceManager.GetString("Dashboard_Download", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_GreaterThan", resourceCulture);
             }
         }
         
-        public static string Dashboard_DownloadVotes {
+        /// <summary>
+        ///   Looks up a localized string similar to Includes One.
+        /// </summary>
+        public static string GroupFilterOperator_In {
             get {
-                return ResourceManager.GetString("Dashboard_DownloadVotes", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_In", resourceCulture);
             }
         }
         
-        public static string Dashboard_Metro {
+        /// <summary>
+        ///   Looks up a localized string similar to Includes One On All Episodes.
+        /// </summary>
+        public static string GroupFilterOperator_InAllEpisodes {
             get {
-                return ResourceManager.GetString("Dashboard_Metro", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_InAllEpisodes", resourceCulture);
             }
         }
         
-        public static string Dashboard_NoRecommend {
+        /// <summary>
+        ///   Looks up a localized string similar to Include.
+        /// </summary>
+        public static string GroupFilterOperator_Include {
             get {
-                return ResourceManager.GetString("Dashboard_NoRecommend", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_Include", resourceCulture);
             }
         }
         
-        public static string Dashboard_Recent {
+        public static string GroupFilterOperator_LastXDays {
             get {
-                return ResourceManager.GetString("Dashboard_Recent", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_LastXDays", resourceCulture);
             }
         }
         
-        public static string Dashboard_Regular {
+        /// <summary>
+        ///   Looks up a localized string similar to Is Less Than.
+        /// </summary>
+        public static string GroupFilterOperator_LessThan {
             get {
-                return ResourceManager.GetString("Dashboard_Regular", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_LessThan", resourceCulture);
             }
         }
         
-        public static string Dashboard_Settings {
+        /// <summary>
+        ///   Looks up a localized string similar to Is Not Exactly.
+        /// </summary>
+        public static string GroupFilterOperator_NotEquals {
             get {
-                return ResourceManager.GetString("Dashboard_Settings", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_NotEquals", resourceCulture);
             }
         }
         
-        public static string Dashboard_SyncVotes {
+        /// <summary>
+        ///   Looks up a localized string similar to Includes None.
+        /// </summary>
+        public static string GroupFilterOperator_NotIn {
             get {
-                return ResourceManager.GetString("Dashboard_SyncVotes", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_NotIn", resourceCulture);
             }
         }
         
-        public static string Dashboard_UpdateCalendar {
+        /// <summary>
+        ///   Looks up a localized string similar to Includes None On All Episodes.
+        /// </summary>
+        public static string GroupFilterOperator_NotInAllEpisodes {
             get {
-                return ResourceManager.GetString("Dashboard_UpdateCalendar", resourceCulture);
+                return ResourceManager.GetString("GroupFilterOperator_NotInAllEpisodes", resourceCulture);
             }
         }
         
-        public static string Dashboard_YourVote {
+        /// <summary>
+        ///   Looks up a localized string similar to Ascending.
+        /// </summary>
+        public static string GroupFilterSortDirection_Asc {
             get {
-                return ResourceManager.GetString("Dashboard_YourVote", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSortDirection_Asc", resourceCulture);
             }
         }
         
-        public static string DashWatchNextStyle_Detailed {
+        /// <summary>
+        ///   Looks up a localized string similar to Descending.
+        /// </summary>
+        public static string GroupFilterSortDirection_Desc {
             get {
-                return ResourceManager.GetString("DashWatchNextStyle_Detailed", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSortDirection_Desc", resourceCulture);
             }
         }
         
-        public static string DashWatchNextStyle_Simple {
+        /// <summary>
+        ///   Looks up a localized string similar to Sort Order.
+        /// </summary>
+        public static string GroupFilterSorting {
             get {
-                return ResourceManager.GetString("DashWatchNextStyle_Simple", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting", resourceCulture);
             }
         }
         
-        public static string Database_ApplySchema {
+        /// <summary>
+        ///   Looks up a localized string similar to AniDB Rating.
+        /// </summary>
+        public static string GroupFilterSorting_AniDBRating {
             get {
-                return ResourceManager.GetString("Database_ApplySchema", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_AniDBRating", resourceCulture);
             }
         }
         
-        public static string Database_Backup {
+        /// <summary>
+        ///   Looks up a localized string similar to Episode Added Date.
+        /// </summary>
+        public static string GroupFilterSorting_EpisodeAddedDate {
             get {
-                return ResourceManager.GetString("Database_Backup", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_EpisodeAddedDate", resourceCulture);
             }
         }
         
-        public static string Database_Cache {
+        /// <summary>
+        ///   Looks up a localized string similar to Episode Air Date.
+        /// </summary>
+        public static string GroupFilterSorting_EpisodeAirDate {
             get {
-                return ResourceManager.GetString("Database_Cache", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_EpisodeAirDate", resourceCulture);
             }
         }
         
-        public static string Database_CreateDatabase {
+        /// <summary>
+        ///   Looks up a localized string similar to Episode Watched Date.
+        /// </summary>
+        public static string GroupFilterSorting_EpisodeWatchedDate {
             get {
-                return ResourceManager.GetString("Database_CreateDatabase", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_EpisodeWatchedDate", resourceCulture);
             }
         }
         
-        public static string Database_CreateSchema {
+        /// <summary>
+        ///   Looks up a localized string similar to Group Filter.
+        /// </summary>
+        public static string GroupFilterSorting_GroupFilter {
             get {
-                return ResourceManager.GetString("Database_CreateSchema", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_GroupFilter", resourceCulture);
             }
         }
         
-        public static string Database_CustomTags {
+        /// <summary>
+        ///   Looks up a localized string similar to Group Name.
+        /// </summary>
+        public static string GroupFilterSorting_GroupName {
             get {
-                return ResourceManager.GetString("Database_CustomTags", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_GroupName", resourceCulture);
             }
         }
         
-        public static string Database_Filters {
+        /// <summary>
+        ///   Looks up a localized string similar to Missing Episode Count.
+        /// </summary>
+        public static string GroupFilterSorting_MissingEpisodeCount {
             get {
-                return ResourceManager.GetString("Database_Filters", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_MissingEpisodeCount", resourceCulture);
             }
         }
         
-        public static string Database_Initializing {
+        /// <summary>
+        ///   Looks up a localized string similar to Last Added Date.
+        /// </summary>
+        public static string GroupFilterSorting_SeriesAddedDate {
             get {
-                return ResourceManager.GetString("Database_Initializing", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_SeriesAddedDate", resourceCulture);
             }
         }
         
-        public static string Database_LockFilters {
+        /// <summary>
+        ///   Looks up a localized string similar to Series Count.
+        /// </summary>
+        public static string GroupFilterSorting_SeriesCount {
             get {
-                return ResourceManager.GetString("Database_LockFilters", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_SeriesCount", resourceCulture);
             }
         }
         
-        public static string Database_NotSupportedVersion {
+        /// <summary>
+        ///   Looks up a localized string similar to Sort Name.
+        /// </summary>
+        public static string GroupFilterSorting_SortName {
             get {
-                return ResourceManager.GetString("Database_NotSupportedVersion", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_SortName", resourceCulture);
             }
         }
         
-        public static string Database_RenameScripts {
+        public static string GroupFilterSorting_UnwatchedEpisodeCount {
             get {
-                return ResourceManager.GetString("Database_RenameScripts", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_UnwatchedEpisodeCount", resourceCulture);
             }
         }
         
-        public static string Database_Users {
+        /// <summary>
+        ///   Looks up a localized string similar to User Rating.
+        /// </summary>
+        public static string GroupFilterSorting_UserRating {
             get {
-                return ResourceManager.GetString("Database_Users", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_UserRating", resourceCulture);
             }
         }
         
-        public static string Database_Validating {
+        /// <summary>
+        ///   Looks up a localized string similar to Year.
+        /// </summary>
+        public static string GroupFilterSorting_Year {
             get {
-                return ResourceManager.GetString("Database_Validating", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSorting_Year", resourceCulture);
             }
         }
         
-        public static string Days {
+        /// <summary>
+        ///   Looks up a localized string similar to Sort Type.
+        /// </summary>
+        public static string GroupFilterSortType {
             get {
-                return ResourceManager.GetString("Days", resourceCulture);
+                return ResourceManager.GetString("GroupFilterSortType", resourceCulture);
             }
         }
         
-        public static string DefaultSeries_Info {
+        /// <summary>
+        ///   Looks up a localized string similar to Group Name.
+        /// </summary>
+        public static string GroupName {
             get {
-                return ResourceManager.GetString("DefaultSeries_Info", resourceCulture);
+                return ResourceManager.GetString("GroupName", resourceCulture);
             }
         }
         
-        public static string DefaultSeries_Select {
+        /// <summary>
+        ///   Looks up a localized string similar to Groups Available From.
+        /// </summary>
+        public static string GroupsAvailableFrom {
             get {
-                return ResourceManager.GetString("DefaultSeries_Select", resourceCulture);
+                return ResourceManager.GetString("GroupsAvailableFrom", resourceCulture);
             }
         }
         
-        public static string Delete {
+        /// <summary>
+        ///   Looks up a localized string similar to Hash.
+        /// </summary>
+        public static string Hash {
             get {
-                return ResourceManager.GetString("Delete", resourceCulture);
+                return ResourceManager.GetString("Hash", resourceCulture);
             }
         }
         
-        public static string DeleteAll {
+        /// <summary>
+        ///   Looks up a localized string similar to Clear.
+        /// </summary>
+        public static string Hash_Clear {
             get {
-                return ResourceManager.GetString("DeleteAll", resourceCulture);
+                return ResourceManager.GetString("Hash_Clear", resourceCulture);
             }
         }
         
-        public static string DeleteFile_Confirm {
+        /// <summary>
+        ///   Looks up a localized string similar to Paused.
+        /// </summary>
+        public static string Hash_Paused {
             get {
-                return ResourceManager.GetString("DeleteFile_Confirm", resourceCulture);
+                return ResourceManager.GetString("Hash_Paused", resourceCulture);
             }
         }
         
-        public static string DeleteFile_Multiple {
+        /// <summary>
+        ///   Looks up a localized string similar to Running.
+        /// </summary>
+        public static string Hash_Running {
             get {
-                return ResourceManager.GetString("DeleteFile_Multiple", resourceCulture);
+                return ResourceManager.GetString("Hash_Running", resourceCulture);
             }
         }
         
-        public static string DeleteFile_Title {
+        /// <summary>
+        ///   Looks up a localized string similar to Hide Episode Image When Unwatched.
+        /// </summary>
+        public static string HideEpisodeImageWhenUnwatched {
             get {
-                return ResourceManager.GetString("DeleteFile_Title", resourceCulture);
+                return ResourceManager.GetString("HideEpisodeImageWhenUnwatched", resourceCulture);
             }
         }
         
-        public static string DeleteFiles_Confirm {
+        /// <summary>
+        ///   Looks up a localized string similar to Hide Episode Overview When Unwatched.
+        /// </summary>
+        public static string HideEpisodeOverviewWhenUnwatched {
             get {
-                return ResourceManager.GetString("DeleteFiles_Confirm", resourceCulture);
+                return ResourceManager.GetString("HideEpisodeOverviewWhenUnwatched", resourceCulture);
             }
         }
         
-        public static string DeleteFiles_Deleting {
+        /// <summary>
+        ///   Looks up a localized string similar to Ignore.
+        /// </summary>
+        public static string Ignore {
             get {
-                return ResourceManager.GetString("DeleteFiles_Deleting", resourceCulture);
+                return ResourceManager.GetString("Ignore", resourceCulture);
             }
         }
         
-        public static string DeleteFiles_Name {
+        /// <summary>
+        ///   Looks up a localized string similar to Ignored Anime.
+        /// </summary>
+        public static string Ignore_AnimeID {
             get {
-                return ResourceManager.GetString("DeleteFiles_Name", resourceCulture);
+                return ResourceManager.GetString("Ignore_AnimeID", resourceCulture);
             }
         }
         
-        public static string DeleteFiles_Wait {
+        /// <summary>
+        ///   Looks up a localized string similar to Ignore Recommendations for Download.
+        /// </summary>
+        public static string Ignore_RecDown {
             get {
-                return ResourceManager.GetString("DeleteFiles_Wait", resourceCulture);
+                return ResourceManager.GetString("Ignore_RecDown", resourceCulture);
             }
         }
         
-        public static string DeleteLink {
+        /// <summary>
+        ///   Looks up a localized string similar to Ignore Recommendations for Watch.
+        /// </summary>
+        public static string Ignore_RecWatch {
             get {
-                return ResourceManager.GetString("DeleteLink", resourceCulture);
+                return ResourceManager.GetString("Ignore_RecWatch", resourceCulture);
             }
         }
         
-        public static string DeleteMultipleFilesWithPreferences_Name {
+        /// <summary>
+        ///   Looks up a localized string similar to Delete.
+        /// </summary>
+        public static string IgnoredAnime_Delete {
             get {
-                return ResourceManager.GetString("DeleteMultipleFilesWithPreferences_Name", resourceCulture);
+                return ResourceManager.GetString("IgnoredAnime_Delete", resourceCulture);
             }
         }
         
-        public static string DeleteMultipleFilesWithPreferences_Tooltip {
+        /// <summary>
+        ///   Looks up a localized string similar to Are you sure to delete this ignored Anime?.
+        /// </summary>
+        public static string IgnoredAnime_DeleteMessage {
             get {
-                return ResourceManager.GetString("DeleteMultipleFilesWithPreferences_Tooltip", resourceCulture);
+                return ResourceManager.GetString("IgnoredAnime_DeleteMessage", resourceCulture);
             }
         }
         
-        public static string DeleteSeries {
+        /// <summary>
+        ///   Looks up a localized string similar to Notice.
+        /// </summary>
+        public static string IgnoredAnime_Note {
             get {
-                return ResourceManager.GetString("DeleteSeries", resourceCulture);
+                return ResourceManager.GetString("IgnoredAnime_Note", resourceCulture);
             }
         }
         
-        public static string DeleteSeriesConfirm {
+        /// <summary>
+        ///   Looks up a localized string similar to Default.
+        /// </summary>
+        public static string Image_Default {
             get {
-                return ResourceManager.GetString("DeleteSeriesConfirm", resourceCulture);
+                return ResourceManager.GetString("Image_Default", resourceCulture);
             }
         }
         
-        public static string DeleteSeriesConfirm_Files {
+        /// <summary>
+        ///   Looks up a localized string similar to Disabled.
+        /// </summary>
+        public static string Image_Disabled {
             get {
-                return ResourceManager.GetString("DeleteSeriesConfirm_Files", resourceCulture);
+                return ResourceManager.GetString("Image_Disabled", resourceCulture);
             }
         }
         
-        public static string DeleteSeriesConfirm_Groups {
+        /// <summary>
+        ///   Looks up a localized string similar to Dynamic.
+        /// </summary>
+        public static string Image_Dynamic {
             get {
-                return ResourceManager.GetString("DeleteSeriesConfirm_Groups", resourceCulture);
+                return ResourceManager.GetString("Image_Dynamic", resourceCulture);
             }
         }
         
-        public static string DeleteSeriesGroup {
+        /// <summary>
+        ///   Looks up a localized string similar to Enabled.
+        /// </summary>
+        public static string Image_Enabled {
             get {
-                return ResourceManager.GetString("DeleteSeriesGroup", resourceCulture);
+                return ResourceManager.GetString("Image_Enabled", resourceCulture);
             }
         }
         
-        public static string DetailedExplanation {
+        /// <summary>
+        ///   Looks up a localized string similar to Not Default.
+        /// </summary>
+        public static string Image_NotDefault {
             get {
-                return ResourceManager.GetString("DetailedExplanation", resourceCulture);
+                return ResourceManager.GetString("Image_NotDefault", resourceCulture);
             }
         }
         
-        public static string DetailedInformationLink {
+        /// <summary>
+        ///   Looks up a localized string similar to Static.
+        /// </summary>
+        public static string Image_Static {
             get {
-                return ResourceManager.GetString("DetailedInformationLink", resourceCulture);
+                return ResourceManager.GetString("Image_Static", resourceCulture);
             }
         }
         
-        public static string Done {
+        /// <summary>
+        ///   Looks up a localized string similar to View.
+        /// </summary>
+        public static string Image_View {
             get {
-                return ResourceManager.GetString("Done", resourceCulture);
+                return ResourceManager.GetString("Image_View", resourceCulture);
             }
         }
         
-        public static string Down {
+        /// <summary>
+        ///   Looks up a localized string similar to Images.
+        /// </summary>
+        public static string Images {
             get {
-                return ResourceManager.GetString("Down", resourceCulture);
+                return ResourceManager.GetString("Images", resourceCulture);
             }
         }
         
-        public static string Download_Approval {
+        /// <summary>
+        ///   Looks up a localized string similar to Clear.
+        /// </summary>
+        public static string Images_Clear {
             get {
-                return ResourceManager.GetString("Download_Approval", resourceCulture);
+                return ResourceManager.GetString("Images_Clear", resourceCulture);
             }
         }
         
-        public static string Download_Bookmark {
+        /// <summary>
+        ///   Looks up a localized string similar to Custom.
+        /// </summary>
+        public static string Images_Custom {
             get {
-                return ResourceManager.GetString("Download_Bookmark", resourceCulture);
+                return ResourceManager.GetString("Images_Custom", resourceCulture);
             }
         }
         
-        public static string Download_Priority {
+        /// <summary>
+        ///   Looks up a localized string similar to Default.
+        /// </summary>
+        public static string Images_Default {
             get {
-                return ResourceManager.GetString("Download_Priority", resourceCulture);
+                return ResourceManager.GetString("Images_Default", resourceCulture);
             }
         }
         
-        public static string Download_RecommendPrompt {
+        /// <summary>
+        ///   Looks up a localized string similar to Paused.
+        /// </summary>
+        public static string Images_Paused {
             get {
-                return ResourceManager.GetString("Download_RecommendPrompt", resourceCulture);
+                return ResourceManager.GetString("Images_Paused", resourceCulture);
             }
         }
         
-        public static string Download_WrongSeries {
+        /// <summary>
+        ///   Looks up a localized string similar to Running.
+        /// </summary>
+        public static string Images_Running {
             get {
-                return ResourceManager.GetString("Download_WrongSeries", resourceCulture);
+                return ResourceManager.GetString("Images_Running", resourceCulture);
             }
         }
         
-        public static string Download_YourVote {
+        /// <summary>
+        ///   Looks up a localized string similar to Image Size.
+        /// </summary>
+        public static string ImageSize {
             get {
-                return ResourceManager.GetString("Download_YourVote", resourceCulture);
+                return ResourceManager.GetString("ImageSize", resourceCulture);
             }
         }
         
-        public static string DropDestination {
+        /// <summary>
+        ///   Looks up a localized string similar to Episode Image.
+        /// </summary>
+        public static string ImageSize_EpisodeImage {
             get {
-                return ResourceManager.GetString("DropDestination", resourceCulture);
+                return ResourceManager.GetString("ImageSize_EpisodeImage", resourceCulture);
             }
         }
         
-        public static string DropSource {
+        /// <summary>
+        ///   Looks up a localized string similar to Group List.
+        /// </summary>
+        public static string ImageSize_GroupList {
             get {
-                return ResourceManager.GetString("DropSource", resourceCulture);
+                return ResourceManager.GetString("ImageSize_GroupList", resourceCulture);
             }
         }
         
-        public static string DuplicateFiles_ConfirmDelete {
+        /// <summary>
+        ///   Looks up a localized string similar to Series Poster.
+        /// </summary>
+        public static string ImageSize_SeriesPoster {
             get {
-                return ResourceManager.GetString("DuplicateFiles_ConfirmDelete", resourceCulture);
+                return ResourceManager.GetString("ImageSize_SeriesPoster", resourceCulture);
             }
         }
         
-        public static string DuplicateFiles_DeleteEntry {
+        /// <summary>
+        ///   Looks up a localized string similar to Sub Group List.
+        /// </summary>
+        public static string ImageSize_SubGroupList {
             get {
-                return ResourceManager.GetString("DuplicateFiles_DeleteEntry", resourceCulture);
+                return ResourceManager.GetString("ImageSize_SubGroupList", resourceCulture);
             }
         }
         
-        public static string DuplicateInstallDetected {
+        /// <summary>
+        ///   Looks up a localized string similar to Importing....
+        /// </summary>
+        public static string Import_Running {
             get {
-                return ResourceManager.GetString("DuplicateInstallDetected", resourceCulture);
+                return ResourceManager.GetString("Import_Running", resourceCulture);
             }
         }
         
-        public static string DuplicateInstallDetectedQuestion {
+        /// <summary>
+        ///   Looks up a localized string similar to Import Folder.
+        /// </summary>
+        public static string ImportFolder {
             get {
-                return ResourceManager.GetString("DuplicateInstallDetectedQuestion", resourceCulture);
+                return ResourceManager.GetString("ImportFolder", resourceCulture);
             }
         }
         
-        public static string Edit {
+        /// <summary>
+        ///   Looks up a localized string similar to Delete.
+        /// </summary>
+        public static string ImportFolder_Delete {
             get {
-                return ResourceManager.GetString("Edit", resourceCulture);
+                return ResourceManager.GetString("ImportFolder_Delete", resourceCulture);
             }
         }
         
-        public static string EnableKodi {
+        /// <summary>
+        ///   Looks up a localized string similar to Import File Provider.
+        /// </summary>
+        public static string ImportFolder_Provider {
             get {
-                return ResourceManager.GetString("EnableKodi", resourceCulture);
+                return ResourceManager.GetString("ImportFolder_Provider", resourceCulture);
             }
         }
         
-        public static string EnablePlex {
+        /// <summary>
+        ///   Looks up a localized string similar to Select an Import Folder.
+        /// </summary>
+        public static string ImportFolder_SelectImportFolder {
             get {
-                return ResourceManager.GetString("EnablePlex", resourceCulture);
+                return ResourceManager.GetString("ImportFolder_SelectImportFolder", resourceCulture);
             }
         }
         
-        public static string Episode {
+        /// <summary>
+        ///   Looks up a localized string similar to Watched.
+        /// </summary>
+        public static string ImportFolder_Watched {
             get {
-                return ResourceManager.GetString("Episode", resourceCulture);
+                return ResourceManager.GetString("ImportFolder_Watched", resourceCulture);
             }
         }
         
-        public static string Episode_AniDBForceUpdate {
+        /// <summary>
+        ///   Looks up a localized string similar to Name.
+        /// </summary>
+        public static string ImportFolderName {
             get {
-                return ResourceManager.GetString("Episode_AniDBForceUpdate", resourceCulture);
+                return ResourceManager.GetString("ImportFolderName", resourceCulture);
             }
         }
         
-        public static string Episode_Availability {
+        /// <summary>
+        ///   Looks up a localized string similar to Location.
+        /// </summary>
+        public static string ImportFolderPath {
             get {
-                return ResourceManager.GetString("Episode_Availability", resourceCulture);
+                return ResourceManager.GetString("ImportFolderPath", resourceCulture);
             }
         }
         
-        public static string Episode_ForceAniDBUpdate {
+        /// <summary>
+        ///   Looks up a localized string similar to Import Folders.
+        /// </summary>
+        public static string ImportFolders {
             get {
-                return ResourceManager.GetString("Episode_ForceAniDBUpdate", resourceCulture);
+                return ResourceManager.GetString("ImportFolders", resourceCulture);
             }
         }
         
-        public static string Episode_LessInfo {
+        /// <summary>
+        ///   Looks up a localized string similar to Add Import Folder.
+        /// </summary>
+        public static string ImportFolders_AddImportFolder {
             get {
-                return ResourceManager.GetString("Episode_LessInfo", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_AddImportFolder", resourceCulture);
             }
         }
         
-        public static string Episode_Manual {
+        public static string ImportFolders_BlankImport {
             get {
-                return ResourceManager.GetString("Episode_Manual", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_BlankImport", resourceCulture);
             }
         }
         
-        public static string Episode_MoreInfo {
+        public static string ImportFolders_DDNote {
             get {
-                return ResourceManager.GetString("Episode_MoreInfo", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_DDNote", resourceCulture);
             }
         }
         
-        public static string Episode_PlaylistAdd {
+        public static string ImportFolders_DropDestination {
             get {
-                return ResourceManager.GetString("Episode_PlaylistAdd", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_DropDestination", resourceCulture);
             }
         }
         
-        public static string Episode_RecalculateHash {
+        public static string ImportFolders_DropSource {
             get {
-                return ResourceManager.GetString("Episode_RecalculateHash", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_DropSource", resourceCulture);
             }
         }
         
-        public static string Episode_TvDBOverride {
+        /// <summary>
+        ///   Looks up a localized string similar to Fix.
+        /// </summary>
+        public static string ImportFolders_Fix {
             get {
-                return ResourceManager.GetString("Episode_TvDBOverride", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_Fix", resourceCulture);
             }
         }
         
-        public static string Episode_TvDBRemove {
+        /// <summary>
+        ///   Looks up a localized string similar to Import Folder.
+        /// </summary>
+        public static string ImportFolders_ImportFolder {
             get {
-                return ResourceManager.GetString("Episode_TvDBRemove", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_ImportFolder", resourceCulture);
             }
         }
         
-        public static string Episode_Type {
+        /// <summary>
+        ///   Looks up a localized string similar to Import Folders.
+        /// </summary>
+        public static string ImportFolders_ImportFolders {
             get {
-                return ResourceManager.GetString("Episode_Type", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_ImportFolders", resourceCulture);
             }
         }
         
-        public static string Episode_WatchedState {
+        /// <summary>
+        ///   Looks up a localized string similar to Information.
+        /// </summary>
+        public static string ImportFolders_Info {
             get {
-                return ResourceManager.GetString("Episode_WatchedState", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_Info", resourceCulture);
             }
         }
         
-        public static string EpisodeDetail_CommandQueued {
+        /// <summary>
+        ///   Looks up a localized string similar to New Import Folder Path.
+        /// </summary>
+        public static string ImportFolders_InputPath {
             get {
-                return ResourceManager.GetString("EpisodeDetail_CommandQueued", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_InputPath", resourceCulture);
             }
         }
         
-        public static string EpisodeDetail_ConfirmDelete {
+        /// <summary>
+        ///   Looks up a localized string similar to Location.
+        /// </summary>
+        public static string ImportFolders_Location {
             get {
-                return ResourceManager.GetString("EpisodeDetail_ConfirmDelete", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_Location", resourceCulture);
             }
         }
         
-        public static string EpisodeDetail_NewPlaylist {
+        /// <summary>
+        ///   Looks up a localized string similar to New Import Folder.
+        /// </summary>
+        public static string ImportFolders_NewFolder {
             get {
-                return ResourceManager.GetString("EpisodeDetail_NewPlaylist", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_NewFolder", resourceCulture);
             }
         }
         
-        public static string EpisodeDetail_PlaylistMenu {
+        /// <summary>
+        ///   Looks up a localized string similar to File Provider.
+        /// </summary>
+        public static string ImportFolders_Provider {
             get {
-                return ResourceManager.GetString("EpisodeDetail_PlaylistMenu", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_Provider", resourceCulture);
             }
         }
         
-        public static string EpisodeDetail_PlaylistMissing {
+        /// <summary>
+        ///   Looks up a localized string similar to Remove.
+        /// </summary>
+        public static string ImportFolders_Remove {
             get {
-                return ResourceManager.GetString("EpisodeDetail_PlaylistMissing", resourceCulture);
+                return ResourceManager.GetString("ImportFolders_Remove", resourceCulture);
             }
         }
     }

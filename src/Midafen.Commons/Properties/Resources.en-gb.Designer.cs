@@ -1,1421 +1,1409 @@
 namespace Midafen.Commons.Properties {
-    #pragma warning disable 1591
-    
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
     public partial class Resources_en_gb {
         
-        public static string MultipleFilesTab_Requirements_DeleteImportedFiles_Tooltip {
-            get {
-                return ResourceManager.GetString("MultipleFilesTab_Requirements_DeleteImportedFiles_Tooltip", resourceCulture);
-            }
-        }
-        
-        public static string MultipleFilesTab_Requirements_Info {
-            get {
-                return ResourceManager.GetString("MultipleFilesTab_Requirements_Info", resourceCulture);
-            }
-        }
+        private static global::System.Resources.ResourceManager resourceMan;
         
-        public static string MultipleFilesTab_Requirements_MinimumAudioStreamCount {
-            get {
-                return ResourceManager.GetString("MultipleFilesTab_Requirements_MinimumAudioStreamCount", resourceCulture);
-            }
-        }
-        
-        public static string MultipleFilesTab_Requirements_MinimumSubStreamCount {
-            get {
-                return ResourceManager.GetString("MultipleFilesTab_Requirements_MinimumSubStreamCount", resourceCulture);
-            }
-        }
+        private static global::System.Globalization.CultureInfo resourceCulture;
         
-        public static string MultipleFilesTab_Requirements_NumberOfFilesToKeep {
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_Requirements_NumberOfFilesToKeep", resourceCulture);
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Midafen.Commons.Properties.Resources.en-gb", typeof(Resources_en_gb).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
         
-        public static string MultipleFilesTab_Requirements_Require10bit {
+        public static string Search_MyAnimeList {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_Requirements_Require10bit", resourceCulture);
+                return ResourceManager.GetString("Search_MyAnimeList", resourceCulture);
             }
         }
         
-        public static string MultipleFilesTab_Resolutions {
+        public static string Search_Rescan {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_Resolutions", resourceCulture);
+                return ResourceManager.GetString("Search_Rescan", resourceCulture);
             }
         }
         
-        public static string MultipleFilesTab_Sources {
+        public static string Search_StartingAt {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_Sources", resourceCulture);
+                return ResourceManager.GetString("Search_StartingAt", resourceCulture);
             }
         }
         
-        public static string MultipleFilesTab_SubGroups {
+        public static string Search_TheTVDB {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_SubGroups", resourceCulture);
+                return ResourceManager.GetString("Search_TheTVDB", resourceCulture);
             }
         }
         
-        public static string MultipleFilesTab_SubGroups_Add {
+        public static string Search_Title {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_SubGroups_Add", resourceCulture);
+                return ResourceManager.GetString("Search_Title", resourceCulture);
             }
         }
         
-        public static string MultipleFilesTab_Title {
+        public static string Search_TitleOnly {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_Title", resourceCulture);
+                return ResourceManager.GetString("Search_TitleOnly", resourceCulture);
             }
         }
         
-        public static string MultipleFilesTab_Types {
+        public static string Search_TMDBForm {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_Types", resourceCulture);
+                return ResourceManager.GetString("Search_TMDBForm", resourceCulture);
             }
         }
         
-        public static string MultipleFilesTab_Types_Add {
+        public static string Search_Trakt {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_Types_Add", resourceCulture);
+                return ResourceManager.GetString("Search_Trakt", resourceCulture);
             }
         }
         
-        public static string MultipleFilesTab_VideoCodecs {
+        public static string Search_TraktForm {
             get {
-                return ResourceManager.GetString("MultipleFilesTab_VideoCodecs", resourceCulture);
+                return ResourceManager.GetString("Search_TraktForm", resourceCulture);
             }
         }
         
-        public static string MultiTypeRange {
+        public static string Search_TvDB {
             get {
-                return ResourceManager.GetString("MultiTypeRange", resourceCulture);
+                return ResourceManager.GetString("Search_TvDB", resourceCulture);
             }
         }
         
-        public static string MultiTypeSingle {
+        public static string SeasonNumber {
             get {
-                return ResourceManager.GetString("MultiTypeSingle", resourceCulture);
+                return ResourceManager.GetString("SeasonNumber", resourceCulture);
             }
         }
         
-        public static string MyGroupsOnly {
+        public static string Select_DefaultSeries {
             get {
-                return ResourceManager.GetString("MyGroupsOnly", resourceCulture);
+                return ResourceManager.GetString("Select_DefaultSeries", resourceCulture);
             }
         }
         
-        public static string MyList {
+        public static string Select_EpisodeType {
             get {
-                return ResourceManager.GetString("MyList", resourceCulture);
+                return ResourceManager.GetString("Select_EpisodeType", resourceCulture);
             }
         }
         
-        public static string MyRating {
+        public static string Select_MALStart {
             get {
-                return ResourceManager.GetString("MyRating", resourceCulture);
+                return ResourceManager.GetString("Select_MALStart", resourceCulture);
             }
         }
         
-        public static string MySQL {
+        public static string Select_MyAnimeList {
             get {
-                return ResourceManager.GetString("MySQL", resourceCulture);
+                return ResourceManager.GetString("Select_MyAnimeList", resourceCulture);
             }
         }
         
-        public static string MySQL_Info {
+        public static string Select_Season {
             get {
-                return ResourceManager.GetString("MySQL_Info", resourceCulture);
+                return ResourceManager.GetString("Select_Season", resourceCulture);
             }
         }
         
-        public static string New {
+        public static string Select_StartingEpisode {
             get {
-                return ResourceManager.GetString("New", resourceCulture);
+                return ResourceManager.GetString("Select_StartingEpisode", resourceCulture);
             }
         }
         
-        public static string NewFolder {
+        public static string Select_Title {
             get {
-                return ResourceManager.GetString("NewFolder", resourceCulture);
+                return ResourceManager.GetString("Select_Title", resourceCulture);
             }
         }
         
-        public static string NewGroup {
+        public static string Select_TraktSeason {
             get {
-                return ResourceManager.GetString("NewGroup", resourceCulture);
+                return ResourceManager.GetString("Select_TraktSeason", resourceCulture);
             }
         }
         
-        public static string NewGroupFilter {
+        public static string Select_TraktTV {
             get {
-                return ResourceManager.GetString("NewGroupFilter", resourceCulture);
+                return ResourceManager.GetString("Select_TraktTV", resourceCulture);
             }
         }
         
-        public static string NewSeries {
+        public static string Select_TvDBDetails {
             get {
-                return ResourceManager.GetString("NewSeries", resourceCulture);
+                return ResourceManager.GetString("Select_TvDBDetails", resourceCulture);
             }
         }
         
-        public static string NewSeries_AlreadyAttached {
+        public static string Select_TvDBEpisode {
             get {
-                return ResourceManager.GetString("NewSeries_AlreadyAttached", resourceCulture);
+                return ResourceManager.GetString("Select_TvDBEpisode", resourceCulture);
             }
         }
         
-        public static string NewSeries_BackToStep1 {
+        public static string Select_TvDBLanguage {
             get {
-                return ResourceManager.GetString("NewSeries_BackToStep1", resourceCulture);
+                return ResourceManager.GetString("Select_TvDBLanguage", resourceCulture);
             }
         }
         
-        public static string NewSeries_CreateNew {
+        public static string Select_TvDBSeason {
             get {
-                return ResourceManager.GetString("NewSeries_CreateNew", resourceCulture);
+                return ResourceManager.GetString("Select_TvDBSeason", resourceCulture);
             }
         }
         
-        public static string NewSeries_NameInfo {
+        public static string Select_ValidEpisode {
             get {
-                return ResourceManager.GetString("NewSeries_NameInfo", resourceCulture);
+                return ResourceManager.GetString("Select_ValidEpisode", resourceCulture);
             }
         }
         
-        public static string NewSeries_Search {
+        public static string SelectAniDBTitle_SelectName {
             get {
-                return ResourceManager.GetString("NewSeries_Search", resourceCulture);
+                return ResourceManager.GetString("SelectAniDBTitle_SelectName", resourceCulture);
             }
         }
         
-        public static string NewSeries_SearchBy {
+        public static string SelectAnime {
             get {
-                return ResourceManager.GetString("NewSeries_SearchBy", resourceCulture);
+                return ResourceManager.GetString("SelectAnime", resourceCulture);
             }
         }
         
-        public static string NewSeries_SelectAnime {
+        public static string SelectDate {
             get {
-                return ResourceManager.GetString("NewSeries_SelectAnime", resourceCulture);
+                return ResourceManager.GetString("SelectDate", resourceCulture);
             }
         }
         
-        public static string NewSeries_Step1 {
+        public static string Selected {
             get {
-                return ResourceManager.GetString("NewSeries_Step1", resourceCulture);
+                return ResourceManager.GetString("Selected", resourceCulture);
             }
         }
         
-        public static string NewSeries_Step2 {
+        public static string Selected_DoesNotExist {
             get {
-                return ResourceManager.GetString("NewSeries_Step2", resourceCulture);
+                return ResourceManager.GetString("Selected_DoesNotExist", resourceCulture);
             }
         }
         
-        public static string NoRelatedAnime {
+        public static string SelectGroup {
             get {
-                return ResourceManager.GetString("NoRelatedAnime", resourceCulture);
+                return ResourceManager.GetString("SelectGroup", resourceCulture);
             }
         }
         
-        public static string NoSimilarAnime {
+        public static string SelectGroupSeries_Select {
             get {
-                return ResourceManager.GetString("NoSimilarAnime", resourceCulture);
+                return ResourceManager.GetString("SelectGroupSeries_Select", resourceCulture);
             }
         }
         
-        public static string NothingSelected {
+        public static string SelectSeriesEp {
             get {
-                return ResourceManager.GetString("NothingSelected", resourceCulture);
+                return ResourceManager.GetString("SelectSeriesEp", resourceCulture);
             }
         }
         
-        public static string OK {
+        public static string Send {
             get {
-                return ResourceManager.GetString("OK", resourceCulture);
+                return ResourceManager.GetString("Send", resourceCulture);
             }
         }
         
-        public static string Ongoing {
+        public static string Series {
             get {
-                return ResourceManager.GetString("Ongoing", resourceCulture);
+                return ResourceManager.GetString("Series", resourceCulture);
             }
         }
         
-        public static string OpenFolder {
+        public static string Series_Add {
             get {
-                return ResourceManager.GetString("OpenFolder", resourceCulture);
+                return ResourceManager.GetString("Series_Add", resourceCulture);
             }
         }
         
-        public static string Override {
+        public static string Series_CustomTags {
             get {
-                return ResourceManager.GetString("Override", resourceCulture);
+                return ResourceManager.GetString("Series_CustomTags", resourceCulture);
             }
         }
         
-        public static string Password {
+        public static string Series_Files {
             get {
-                return ResourceManager.GetString("Password", resourceCulture);
+                return ResourceManager.GetString("Series_Files", resourceCulture);
             }
         }
         
-        public static string Pause {
+        public static string Series_Folder {
             get {
-                return ResourceManager.GetString("Pause", resourceCulture);
+                return ResourceManager.GetString("Series_Folder", resourceCulture);
             }
         }
         
-        public static string PinnedSeries_Simple {
+        public static string Series_ManageCustom {
             get {
-                return ResourceManager.GetString("PinnedSeries_Simple", resourceCulture);
+                return ResourceManager.GetString("Series_ManageCustom", resourceCulture);
             }
         }
         
-        public static string Play {
+        public static string Series_MoreInfo {
             get {
-                return ResourceManager.GetString("Play", resourceCulture);
+                return ResourceManager.GetString("Series_MoreInfo", resourceCulture);
             }
         }
         
-        public static string Playlist_Add {
+        public static string Series_Overview {
             get {
-                return ResourceManager.GetString("Playlist_Add", resourceCulture);
+                return ResourceManager.GetString("Series_Overview", resourceCulture);
             }
         }
         
-        public static string Playlist_Default {
+        public static string Series_Tag {
             get {
-                return ResourceManager.GetString("Playlist_Default", resourceCulture);
+                return ResourceManager.GetString("Series_Tag", resourceCulture);
             }
         }
         
-        public static string Playlist_Delete {
+        public static string SeriesNameSourceStyle {
             get {
-                return ResourceManager.GetString("Playlist_Delete", resourceCulture);
+                return ResourceManager.GetString("SeriesNameSourceStyle", resourceCulture);
             }
         }
         
-        public static string Playlist_Items {
+        public static string SeriesOverviewSourceStyle {
             get {
-                return ResourceManager.GetString("Playlist_Items", resourceCulture);
+                return ResourceManager.GetString("SeriesOverviewSourceStyle", resourceCulture);
             }
         }
         
-        public static string Playlist_Name {
+        public static string SeriesSimple_Aired {
             get {
-                return ResourceManager.GetString("Playlist_Name", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_Aired", resourceCulture);
             }
         }
         
-        public static string Playlist_NameBlank {
+        public static string SeriesSimple_AlreadyHave {
             get {
-                return ResourceManager.GetString("Playlist_NameBlank", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_AlreadyHave", resourceCulture);
             }
         }
         
-        public static string Playlist_NewPlaylist {
+        public static string SeriesSimple_AlsoLike {
             get {
-                return ResourceManager.GetString("Playlist_NewPlaylist", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_AlsoLike", resourceCulture);
             }
         }
         
-        public static string Playlist_PlayAll {
+        public static string SeriesSimple_Characters {
             get {
-                return ResourceManager.GetString("Playlist_PlayAll", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_Characters", resourceCulture);
             }
         }
         
-        public static string Playlist_PlayUnwatched {
+        public static string SeriesSimple_Comments {
             get {
-                return ResourceManager.GetString("Playlist_PlayUnwatched", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_Comments", resourceCulture);
             }
         }
         
-        public static string Playlist_PlayWatched {
+        public static string SeriesSimple_CommentTrakt {
             get {
-                return ResourceManager.GetString("Playlist_PlayWatched", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_CommentTrakt", resourceCulture);
             }
         }
         
-        public static string Playlist_Random {
+        public static string SeriesSimple_Episodes {
             get {
-                return ResourceManager.GetString("Playlist_Random", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_Episodes", resourceCulture);
             }
         }
         
-        public static string Playlist_UseFanart {
+        public static string SeriesSimple_From {
             get {
-                return ResourceManager.GetString("Playlist_UseFanart", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_From", resourceCulture);
             }
         }
         
-        public static string PlaylistPlayOrderRandom {
+        public static string SeriesSimple_FromAniDB {
             get {
-                return ResourceManager.GetString("PlaylistPlayOrderRandom", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_FromAniDB", resourceCulture);
             }
         }
         
-        public static string PlaylistPlayOrderSeq {
+        public static string SeriesSimple_FromTrakt {
             get {
-                return ResourceManager.GetString("PlaylistPlayOrderSeq", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_FromTrakt", resourceCulture);
             }
         }
         
-        public static string PlayNext_Hidden {
+        public static string SeriesSimple_Loading {
             get {
-                return ResourceManager.GetString("PlayNext_Hidden", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_Loading", resourceCulture);
             }
         }
         
-        public static string PlayNextEpisode {
+        public static string SeriesSimple_MyVote {
             get {
-                return ResourceManager.GetString("PlayNextEpisode", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_MyVote", resourceCulture);
             }
         }
         
-        public static string PlayVideo {
+        public static string SeriesSimple_PeopleSaying {
             get {
-                return ResourceManager.GetString("PlayVideo", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_PeopleSaying", resourceCulture);
             }
         }
         
-        public static string Plex_Link {
+        public static string SeriesSimple_Play {
             get {
-                return ResourceManager.GetString("Plex_Link", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_Play", resourceCulture);
             }
         }
         
-        public static string Plex_NoneAuthenticated {
+        public static string SeriesSimple_PlayNext {
             get {
-                return ResourceManager.GetString("Plex_NoneAuthenticated", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_PlayNext", resourceCulture);
             }
         }
         
-        public static string Plex_NoPin {
+        public static string SeriesSimple_PlayUnwatched {
             get {
-                return ResourceManager.GetString("Plex_NoPin", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_PlayUnwatched", resourceCulture);
             }
         }
         
-        public static string Plex_PinMessage {
+        public static string SeriesSimple_Spoiler {
             get {
-                return ResourceManager.GetString("Plex_PinMessage", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_Spoiler", resourceCulture);
             }
         }
         
-        public static string Plex_UsageMessage {
+        public static string SeriesSimple_TraktLink {
             get {
-                return ResourceManager.GetString("Plex_UsageMessage", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_TraktLink", resourceCulture);
             }
         }
         
-        public static string Port {
+        public static string SeriesSimple_View {
             get {
-                return ResourceManager.GetString("Port", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_View", resourceCulture);
             }
         }
         
-        public static string Posters {
+        public static string SeriesSimple_ViewSeries {
             get {
-                return ResourceManager.GetString("Posters", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_ViewSeries", resourceCulture);
             }
         }
         
-        public static string PreviewFilter {
+        public static string SeriesSimple_VoteDown {
             get {
-                return ResourceManager.GetString("PreviewFilter", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_VoteDown", resourceCulture);
             }
         }
         
-        public static string Process_Queued {
+        public static string SeriesSimple_Voteup {
             get {
-                return ResourceManager.GetString("Process_Queued", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_Voteup", resourceCulture);
             }
         }
         
-        public static string Process_Running {
+        public static string SeriesSimple_Watched {
             get {
-                return ResourceManager.GetString("Process_Running", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_Watched", resourceCulture);
             }
         }
         
-        public static string PromptRateSeries {
+        public static string SeriesSimple_YourSay {
             get {
-                return ResourceManager.GetString("PromptRateSeries", resourceCulture);
+                return ResourceManager.GetString("SeriesSimple_YourSay", resourceCulture);
             }
         }
         
-        public static string Proxy {
+        public static string SeriesType_AltSetting {
             get {
-                return ResourceManager.GetString("Proxy", resourceCulture);
+                return ResourceManager.GetString("SeriesType_AltSetting", resourceCulture);
             }
         }
         
-        public static string QueueGeneral {
+        public static string SeriesType_AltVersion {
             get {
-                return ResourceManager.GetString("QueueGeneral", resourceCulture);
+                return ResourceManager.GetString("SeriesType_AltVersion", resourceCulture);
             }
         }
         
-        public static string QueueHasher {
+        public static string SeriesType_Character {
             get {
-                return ResourceManager.GetString("QueueHasher", resourceCulture);
+                return ResourceManager.GetString("SeriesType_Character", resourceCulture);
             }
         }
         
-        public static string QuickSort {
+        public static string SeriesType_FullStory {
             get {
-                return ResourceManager.GetString("QuickSort", resourceCulture);
+                return ResourceManager.GetString("SeriesType_FullStory", resourceCulture);
             }
         }
         
-        public static string Random_All {
+        public static string SeriesType_MusicVideo {
             get {
-                return ResourceManager.GetString("Random_All", resourceCulture);
+                return ResourceManager.GetString("SeriesType_MusicVideo", resourceCulture);
             }
         }
         
-        public static string Random_Any {
+        public static string SeriesType_ParentStory {
             get {
-                return ResourceManager.GetString("Random_Any", resourceCulture);
+                return ResourceManager.GetString("SeriesType_ParentStory", resourceCulture);
             }
         }
         
-        public static string Random_CompleteOnly {
+        public static string SeriesType_Prequel {
             get {
-                return ResourceManager.GetString("Random_CompleteOnly", resourceCulture);
+                return ResourceManager.GetString("SeriesType_Prequel", resourceCulture);
             }
         }
         
-        public static string Random_PartiallyWatched {
+        public static string SeriesType_SameSetting {
             get {
-                return ResourceManager.GetString("Random_PartiallyWatched", resourceCulture);
+                return ResourceManager.GetString("SeriesType_SameSetting", resourceCulture);
             }
         }
         
-        public static string Random_Tags {
+        public static string SeriesType_Sequel {
             get {
-                return ResourceManager.GetString("Random_Tags", resourceCulture);
+                return ResourceManager.GetString("SeriesType_Sequel", resourceCulture);
             }
         }
         
-        public static string Random_Unwatched {
+        public static string SeriesType_SideStory {
             get {
-                return ResourceManager.GetString("Random_Unwatched", resourceCulture);
+                return ResourceManager.GetString("SeriesType_SideStory", resourceCulture);
             }
         }
         
-        public static string Random_View {
+        public static string SeriesType_Summary {
             get {
-                return ResourceManager.GetString("Random_View", resourceCulture);
+                return ResourceManager.GetString("SeriesType_Summary", resourceCulture);
             }
         }
         
-        public static string Random_Watched {
+        public static string SeriesWithoutFiles_Delete {
             get {
-                return ResourceManager.GetString("Random_Watched", resourceCulture);
+                return ResourceManager.GetString("SeriesWithoutFiles_Delete", resourceCulture);
             }
         }
         
-        public static string Rankings_AllEpisodes {
+        public static string SeriesWithoutFiles_Note {
             get {
-                return ResourceManager.GetString("Rankings_AllEpisodes", resourceCulture);
+                return ResourceManager.GetString("SeriesWithoutFiles_Note", resourceCulture);
             }
         }
         
-        public static string Rankings_AllWatched {
+        public static string Serrver_VideoMediaUpdate {
             get {
-                return ResourceManager.GetString("Rankings_AllWatched", resourceCulture);
+                return ResourceManager.GetString("Serrver_VideoMediaUpdate", resourceCulture);
             }
         }
         
-        public static string Rankings_AniDB {
+        public static string Server {
             get {
-                return ResourceManager.GetString("Rankings_AniDB", resourceCulture);
+                return ResourceManager.GetString("Server", resourceCulture);
             }
         }
         
-        public static string Rankings_Anime {
+        public static string Server_AniDBInfoUpdate {
             get {
-                return ResourceManager.GetString("Rankings_Anime", resourceCulture);
+                return ResourceManager.GetString("Server_AniDBInfoUpdate", resourceCulture);
             }
         }
         
-        public static string Rankings_AnimeNotInCollection {
+        public static string Server_AutoStart {
             get {
-                return ResourceManager.GetString("Rankings_AnimeNotInCollection", resourceCulture);
+                return ResourceManager.GetString("Server_AutoStart", resourceCulture);
             }
         }
         
-        public static string Rankings_CollectionState {
+        public static string Server_Cleaning {
             get {
-                return ResourceManager.GetString("Rankings_CollectionState", resourceCulture);
+                return ResourceManager.GetString("Server_Cleaning", resourceCulture);
             }
         }
         
-        public static string Rankings_Completed {
+        public static string Server_Complete {
             get {
-                return ResourceManager.GetString("Rankings_Completed", resourceCulture);
+                return ResourceManager.GetString("Server_Complete", resourceCulture);
             }
         }
         
-        public static string Rankings_GroupedByYear {
+        public static string Server_DatabaseConfig {
             get {
-                return ResourceManager.GetString("Rankings_GroupedByYear", resourceCulture);
+                return ResourceManager.GetString("Server_DatabaseConfig", resourceCulture);
             }
         }
         
-        public static string Rankings_InCollection {
+        public static string Server_DatabaseFail {
             get {
-                return ResourceManager.GetString("Rankings_InCollection", resourceCulture);
+                return ResourceManager.GetString("Server_DatabaseFail", resourceCulture);
             }
         }
         
-        public static string Rankings_MyVote {
+        public static string Server_DatabaseSetup {
             get {
-                return ResourceManager.GetString("Rankings_MyVote", resourceCulture);
+                return ResourceManager.GetString("Server_DatabaseSetup", resourceCulture);
             }
         }
         
-        public static string Rankings_NotInCollection {
+        public static string Server_DatabaseTimeOut {
             get {
-                return ResourceManager.GetString("Rankings_NotInCollection", resourceCulture);
+                return ResourceManager.GetString("Server_DatabaseTimeOut", resourceCulture);
             }
         }
         
-        public static string Rankings_NotVoted {
+        public static string Server_EnterAnyValue {
             get {
-                return ResourceManager.GetString("Rankings_NotVoted", resourceCulture);
+                return ResourceManager.GetString("Server_EnterAnyValue", resourceCulture);
             }
         }
         
-        public static string Rankings_NotWatched {
+        public static string Server_EnterCertainValue {
             get {
-                return ResourceManager.GetString("Rankings_NotWatched", resourceCulture);
+                return ResourceManager.GetString("Server_EnterCertainValue", resourceCulture);
             }
         }
         
-        public static string Rankings_Overall {
+        public static string Server_FailedToStart {
             get {
-                return ResourceManager.GetString("Rankings_Overall", resourceCulture);
+                return ResourceManager.GetString("Server_FailedToStart", resourceCulture);
             }
         }
         
-        public static string Rankings_User {
+        public static string Server_FillOutSettings {
             get {
-                return ResourceManager.GetString("Rankings_User", resourceCulture);
+                return ResourceManager.GetString("Server_FillOutSettings", resourceCulture);
             }
         }
         
-        public static string Rankings_View {
+        public static string Server_Import {
             get {
-                return ResourceManager.GetString("Rankings_View", resourceCulture);
+                return ResourceManager.GetString("Server_Import", resourceCulture);
             }
         }
         
-        public static string Rankings_Voted {
+        public static string Server_ImportRunning {
             get {
-                return ResourceManager.GetString("Rankings_Voted", resourceCulture);
+                return ResourceManager.GetString("Server_ImportRunning", resourceCulture);
             }
         }
         
-        public static string Rankings_Votes {
+        public static string Server_Initializing {
             get {
-                return ResourceManager.GetString("Rankings_Votes", resourceCulture);
+                return ResourceManager.GetString("Server_Initializing", resourceCulture);
             }
         }
         
-        public static string Rankings_Year {
+        public static string Server_InitializingFile {
             get {
-                return ResourceManager.GetString("Rankings_Year", resourceCulture);
+                return ResourceManager.GetString("Server_InitializingFile", resourceCulture);
             }
         }
         
-        public static string RateSeries_Rate {
+        public static string Server_InitializingHosts {
             get {
-                return ResourceManager.GetString("RateSeries_Rate", resourceCulture);
+                return ResourceManager.GetString("Server_InitializingHosts", resourceCulture);
             }
         }
         
-        public static string RateSeries_Title {
+        public static string Server_InitializingQueue {
             get {
-                return ResourceManager.GetString("RateSeries_Title", resourceCulture);
+                return ResourceManager.GetString("Server_InitializingQueue", resourceCulture);
             }
         }
         
-        public static string RateSeries_TraktShout {
+        public static string Server_InitializingSession {
             get {
-                return ResourceManager.GetString("RateSeries_TraktShout", resourceCulture);
+                return ResourceManager.GetString("Server_InitializingSession", resourceCulture);
             }
         }
         
-        public static string Rating {
+        public static string Server_InitializingStats {
             get {
-                return ResourceManager.GetString("Rating", resourceCulture);
+                return ResourceManager.GetString("Server_InitializingStats", resourceCulture);
             }
         }
         
-        public static string Recommendation_Missing {
+        public static string Server_MinimizeInfo {
             get {
-                return ResourceManager.GetString("Recommendation_Missing", resourceCulture);
+                return ResourceManager.GetString("Server_MinimizeInfo", resourceCulture);
             }
         }
         
-        public static string Recommendation_NoOverview {
+        public static string Server_RemoveMissingFiles {
             get {
-                return ResourceManager.GetString("Recommendation_NoOverview", resourceCulture);
+                return ResourceManager.GetString("Server_RemoveMissingFiles", resourceCulture);
             }
         }
         
-        public static string Recommendation_Overview {
+        public static string Server_Running {
             get {
-                return ResourceManager.GetString("Recommendation_Overview", resourceCulture);
+                return ResourceManager.GetString("Server_Running", resourceCulture);
             }
         }
         
-        public static string ReenterPassword {
+        public static string Server_ScanFolder {
             get {
-                return ResourceManager.GetString("ReenterPassword", resourceCulture);
+                return ResourceManager.GetString("Server_ScanFolder", resourceCulture);
             }
         }
         
-        public static string ReevaluateDuplicateFiles {
+        public static string Server_StatsInfoUpdate {
             get {
-                return ResourceManager.GetString("ReevaluateDuplicateFiles", resourceCulture);
+                return ResourceManager.GetString("Server_StatsInfoUpdate", resourceCulture);
             }
         }
         
-        public static string Refresh {
+        public static string Server_SyncHashesRunning {
             get {
-                return ResourceManager.GetString("Refresh", resourceCulture);
+                return ResourceManager.GetString("Server_SyncHashesRunning", resourceCulture);
             }
         }
         
-        public static string RegularEpisodesOnly {
+        public static string Server_SyncMediasRunning {
             get {
-                return ResourceManager.GetString("RegularEpisodesOnly", resourceCulture);
+                return ResourceManager.GetString("Server_SyncMediasRunning", resourceCulture);
             }
         }
         
-        public static string Rehash {
+        public static string Server_SyncMyList {
             get {
-                return ResourceManager.GetString("Rehash", resourceCulture);
+                return ResourceManager.GetString("Server_SyncMyList", resourceCulture);
             }
         }
         
-        public static string Related_Bookmark {
+        public static string Server_SyncTrakt {
             get {
-                return ResourceManager.GetString("Related_Bookmark", resourceCulture);
+                return ResourceManager.GetString("Server_SyncTrakt", resourceCulture);
             }
         }
         
-        public static string Related_Search {
+        public static string Server_SyncVotes {
             get {
-                return ResourceManager.GetString("Related_Search", resourceCulture);
+                return ResourceManager.GetString("Server_SyncVotes", resourceCulture);
             }
         }
         
-        public static string RelatedAndSimilar {
+        public static string Server_TvDBInfoUpdate {
             get {
-                return ResourceManager.GetString("RelatedAndSimilar", resourceCulture);
+                return ResourceManager.GetString("Server_TvDBInfoUpdate", resourceCulture);
             }
         }
         
-        public static string RelatedAnime {
+        public static string Server_UpdateImages {
             get {
-                return ResourceManager.GetString("RelatedAnime", resourceCulture);
+                return ResourceManager.GetString("Server_UpdateImages", resourceCulture);
             }
         }
         
-        public static string RelationSetting_AllowDissimilarExclusion {
+        public static string ServerActions {
             get {
-                return ResourceManager.GetString("RelationSetting_AllowDissimilarExclusion", resourceCulture);
+                return ResourceManager.GetString("ServerActions", resourceCulture);
             }
         }
         
-        public static string RelationSetting_AltSetting {
+        public static string ServerDetails {
             get {
-                return ResourceManager.GetString("RelationSetting_AltSetting", resourceCulture);
+                return ResourceManager.GetString("ServerDetails", resourceCulture);
             }
         }
         
-        public static string RelationSetting_AltVersion {
+        public static string ServerPath {
             get {
-                return ResourceManager.GetString("RelationSetting_AltVersion", resourceCulture);
+                return ResourceManager.GetString("ServerPath", resourceCulture);
             }
         }
         
-        public static string RelationSetting_Character {
+        public static string SettingAlwaysAniDBPoster {
             get {
-                return ResourceManager.GetString("RelationSetting_Character", resourceCulture);
+                return ResourceManager.GetString("SettingAlwaysAniDBPoster", resourceCulture);
             }
         }
         
-        public static string RelationSetting_FullStory {
+        public static string Settings {
             get {
-                return ResourceManager.GetString("RelationSetting_FullStory", resourceCulture);
+                return ResourceManager.GetString("Settings", resourceCulture);
             }
         }
         
-        public static string RelationSetting_Movie {
+        public static string Settings_AniDB {
             get {
-                return ResourceManager.GetString("RelationSetting_Movie", resourceCulture);
+                return ResourceManager.GetString("Settings_AniDB", resourceCulture);
             }
         }
         
-        public static string RelationSetting_Other {
+        public static string Settings_Apply {
             get {
-                return ResourceManager.GetString("RelationSetting_Other", resourceCulture);
+                return ResourceManager.GetString("Settings_Apply", resourceCulture);
             }
         }
         
-        public static string RelationSetting_OVA {
+        public static string Settings_AutoUpdateInfo {
             get {
-                return ResourceManager.GetString("RelationSetting_OVA", resourceCulture);
+                return ResourceManager.GetString("Settings_AutoUpdateInfo", resourceCulture);
             }
         }
         
-        public static string RelationSetting_ParentStory {
+        public static string Settings_ChangeServerPortFail {
             get {
-                return ResourceManager.GetString("RelationSetting_ParentStory", resourceCulture);
+                return ResourceManager.GetString("Settings_ChangeServerPortFail", resourceCulture);
             }
         }
         
-        public static string RelationSetting_SameSetting {
+        public static string Settings_DeleteAction {
             get {
-                return ResourceManager.GetString("RelationSetting_SameSetting", resourceCulture);
+                return ResourceManager.GetString("Settings_DeleteAction", resourceCulture);
             }
         }
         
-        public static string RelationSetting_SideStory {
+        public static string Settings_FilePort {
             get {
-                return ResourceManager.GetString("RelationSetting_SideStory", resourceCulture);
+                return ResourceManager.GetString("Settings_FilePort", resourceCulture);
             }
         }
         
-        public static string RelationSetting_Summary {
+        public static string Settings_HideDownloadButton {
             get {
-                return ResourceManager.GetString("RelationSetting_Summary", resourceCulture);
+                return ResourceManager.GetString("Settings_HideDownloadButton", resourceCulture);
             }
         }
         
-        public static string RelationSettings_Exclude {
+        public static string Settings_ImagePath {
             get {
-                return ResourceManager.GetString("RelationSettings_Exclude", resourceCulture);
+                return ResourceManager.GetString("Settings_ImagePath", resourceCulture);
             }
         }
         
-        public static string RelationSettings_Info {
+        public static string Settings_Minimize {
             get {
-                return ResourceManager.GetString("RelationSettings_Info", resourceCulture);
+                return ResourceManager.GetString("Settings_Minimize", resourceCulture);
             }
         }
         
-        public static string Remove {
+        public static string Settings_MoveOnImport {
             get {
-                return ResourceManager.GetString("Remove", resourceCulture);
+                return ResourceManager.GetString("Settings_MoveOnImport", resourceCulture);
             }
         }
         
-        public static string RemoveDefaultSeries {
+        public static string Settings_Multiple {
             get {
-                return ResourceManager.GetString("RemoveDefaultSeries", resourceCulture);
+                return ResourceManager.GetString("Settings_Multiple", resourceCulture);
             }
         }
         
-        public static string RemoveMissingFiles {
+        public static string Settings_RecreateGroups {
             get {
-                return ResourceManager.GetString("RemoveMissingFiles", resourceCulture);
+                return ResourceManager.GetString("Settings_RecreateGroups", resourceCulture);
             }
         }
         
-        public static string Rename_Add {
+        public static string Settings_RenameOnImport {
             get {
-                return ResourceManager.GetString("Rename_Add", resourceCulture);
+                return ResourceManager.GetString("Settings_RenameOnImport", resourceCulture);
             }
         }
         
-        public static string Rename_AddFiles {
+        public static string Settings_ScanOnStart {
             get {
-                return ResourceManager.GetString("Rename_AddFiles", resourceCulture);
+                return ResourceManager.GetString("Settings_ScanOnStart", resourceCulture);
             }
         }
         
-        public static string Rename_All {
+        public static string Settings_SelectFolder {
             get {
-                return ResourceManager.GetString("Rename_All", resourceCulture);
+                return ResourceManager.GetString("Settings_SelectFolder", resourceCulture);
             }
         }
         
-        public static string Rename_AnimeID {
+        public static string Settings_ServerPort {
             get {
-                return ResourceManager.GetString("Rename_AnimeID", resourceCulture);
+                return ResourceManager.GetString("Settings_ServerPort", resourceCulture);
             }
         }
         
-        public static string Rename_AnimeNameEnglish {
+        public static string Settings_SetDefault {
             get {
-                return ResourceManager.GetString("Rename_AnimeNameEnglish", resourceCulture);
+                return ResourceManager.GetString("Settings_SetDefault", resourceCulture);
             }
         }
         
-        public static string Rename_AnimeNameKanji {
+        public static string Settings_SetMidafenServer {
             get {
-                return ResourceManager.GetString("Rename_AnimeNameKanji", resourceCulture);
+                return ResourceManager.GetString("Settings_SetMidafenServer", resourceCulture);
             }
         }
         
-        public static string Rename_AnimeNameRomaji {
+        public static string Settings_SetMidafenServerFolderNonExistent {
             get {
-                return ResourceManager.GetString("Rename_AnimeNameRomaji", resourceCulture);
+                return ResourceManager.GetString("Settings_SetMidafenServerFolderNonExistent", resourceCulture);
             }
         }
         
-        public static string Rename_AnimeType {
+        public static string Settings_WebUI {
             get {
-                return ResourceManager.GetString("Rename_AnimeType", resourceCulture);
+                return ResourceManager.GetString("Settings_WebUI", resourceCulture);
             }
         }
         
-        public static string Rename_AudioCodec {
+        public static string Settings_Windows {
             get {
-                return ResourceManager.GetString("Rename_AudioCodec", resourceCulture);
+                return ResourceManager.GetString("Settings_Windows", resourceCulture);
             }
         }
         
-        public static string Rename_BlankScript {
+        public static string Setup_DatabaseName {
             get {
-                return ResourceManager.GetString("Rename_BlankScript", resourceCulture);
+                return ResourceManager.GetString("Setup_DatabaseName", resourceCulture);
             }
         }
         
-        public static string Rename_Censored {
+        public static string Setup_DatabaseType {
             get {
-                return ResourceManager.GetString("Rename_Censored", resourceCulture);
+                return ResourceManager.GetString("Setup_DatabaseType", resourceCulture);
             }
         }
         
-        public static string Rename_Changed {
+        public static string Setup_Password {
             get {
-                return ResourceManager.GetString("Rename_Changed", resourceCulture);
+                return ResourceManager.GetString("Setup_Password", resourceCulture);
             }
         }
         
-        public static string Rename_Clear {
+        public static string Setup_Refresh {
             get {
-                return ResourceManager.GetString("Rename_Clear", resourceCulture);
+                return ResourceManager.GetString("Setup_Refresh", resourceCulture);
             }
         }
         
-        public static string Rename_Codec {
+        public static string Setup_SaveStart {
             get {
-                return ResourceManager.GetString("Rename_Codec", resourceCulture);
+                return ResourceManager.GetString("Setup_SaveStart", resourceCulture);
             }
         }
         
-        public static string Rename_Confirm {
+        public static string Setup_ServerAddress {
             get {
-                return ResourceManager.GetString("Rename_Confirm", resourceCulture);
+                return ResourceManager.GetString("Setup_ServerAddress", resourceCulture);
             }
         }
         
-        public static string Rename_CRCLower {
+        public static string Setup_Username {
             get {
-                return ResourceManager.GetString("Rename_CRCLower", resourceCulture);
+                return ResourceManager.GetString("Setup_Username", resourceCulture);
             }
         }
         
-        public static string Rename_CRCUpper {
+        public static string SHA1 {
             get {
-                return ResourceManager.GetString("Rename_CRCUpper", resourceCulture);
+                return ResourceManager.GetString("SHA1", resourceCulture);
             }
         }
         
-        public static string Rename_Default {
+        public static string MidafenDesktop {
             get {
-                return ResourceManager.GetString("Rename_Default", resourceCulture);
+                return ResourceManager.GetString("MidafenDesktop", resourceCulture);
             }
         }
         
-        public static string Rename_Delete {
+        public static string MidafenMetadata_Info {
             get {
-                return ResourceManager.GetString("Rename_Delete", resourceCulture);
+                return ResourceManager.GetString("MidafenMetadata_Info", resourceCulture);
             }
         }
         
-        public static string Rename_DeleteScript {
+        public static string MidafenServer {
             get {
-                return ResourceManager.GetString("Rename_DeleteScript", resourceCulture);
+                return ResourceManager.GetString("MidafenServer", resourceCulture);
             }
         }
         
-        public static string Rename_Deprecated {
+        public static string MidafenServer_Complete {
             get {
-                return ResourceManager.GetString("Rename_Deprecated", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_Complete", resourceCulture);
             }
         }
         
-        public static string Rename_DubLanguage {
+        public static string MidafenServer_DDInfo {
             get {
-                return ResourceManager.GetString("Rename_DubLanguage", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_DDInfo", resourceCulture);
             }
         }
         
-        public static string Rename_ED2KLower {
+        public static string MidafenServer_Error {
             get {
-                return ResourceManager.GetString("Rename_ED2KLower", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_Error", resourceCulture);
             }
         }
         
-        public static string Rename_ED2KUpper {
+        public static string MidafenServer_ImportFolders {
             get {
-                return ResourceManager.GetString("Rename_ED2KUpper", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_ImportFolders", resourceCulture);
             }
         }
         
-        public static string Rename_EnterScriptName {
+        public static string MidafenServer_ImportFoldersInfo {
             get {
-                return ResourceManager.GetString("Rename_EnterScriptName", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_ImportFoldersInfo", resourceCulture);
             }
         }
         
-        public static string Rename_EpisodeCount {
+        public static string MidafenServer_Paused {
             get {
-                return ResourceManager.GetString("Rename_EpisodeCount", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_Paused", resourceCulture);
             }
         }
         
-        public static string Rename_EpisodeID {
+        public static string MidafenServer_ProcessQueued {
             get {
-                return ResourceManager.GetString("Rename_EpisodeID", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_ProcessQueued", resourceCulture);
             }
         }
         
-        public static string Rename_EpisodeNameEnglish {
+        public static string MidafenServer_ProcessRunning {
             get {
-                return ResourceManager.GetString("Rename_EpisodeNameEnglish", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_ProcessRunning", resourceCulture);
             }
         }
         
-        public static string Rename_EpisodeNameRomaji {
+        public static string MidafenServer_Running {
             get {
-                return ResourceManager.GetString("Rename_EpisodeNameRomaji", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_Running", resourceCulture);
             }
         }
         
-        public static string Rename_EpisodeNumber {
+        public static string MidafenServer_ServerImage {
             get {
-                return ResourceManager.GetString("Rename_EpisodeNumber", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_ServerImage", resourceCulture);
             }
         }
         
-        public static string Rename_Episodes {
+        public static string MidafenServer_ServerStatus {
             get {
-                return ResourceManager.GetString("Rename_Episodes", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_ServerStatus", resourceCulture);
             }
         }
         
-        public static string Rename_Failed {
+        public static string MidafenServer_Success {
             get {
-                return ResourceManager.GetString("Rename_Failed", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_Success", resourceCulture);
             }
         }
         
-        public static string Rename_FileID {
+        public static string MidafenServer_TraktAuth {
             get {
-                return ResourceManager.GetString("Rename_FileID", resourceCulture);
+                return ResourceManager.GetString("MidafenServer_TraktAuth", resourceCulture);
             }
         }
         
-        public static string Rename_Files {
+        public static string SimilarAnime {
             get {
-                return ResourceManager.GetString("Rename_Files", resourceCulture);
+                return ResourceManager.GetString("SimilarAnime", resourceCulture);
             }
         }
         
-        public static string Rename_FileVersion {
+        public static string Sort_Error {
             get {
-                return ResourceManager.GetString("Rename_FileVersion", resourceCulture);
+                return ResourceManager.GetString("Sort_Error", resourceCulture);
             }
         }
         
-        public static string Rename_Filter {
+        public static string Sort_Exception {
             get {
-                return ResourceManager.GetString("Rename_Filter", resourceCulture);
+                return ResourceManager.GetString("Sort_Exception", resourceCulture);
             }
         }
         
-        public static string Rename_GroupID {
+        public static string Sort_Field {
             get {
-                return ResourceManager.GetString("Rename_GroupID", resourceCulture);
+                return ResourceManager.GetString("Sort_Field", resourceCulture);
             }
         }
         
-        public static string Rename_GroupLongName {
+        public static string Sort_PassedEmpty {
             get {
-                return ResourceManager.GetString("Rename_GroupLongName", resourceCulture);
+                return ResourceManager.GetString("Sort_PassedEmpty", resourceCulture);
             }
         }
         
-        public static string Rename_GroupShortName {
+        public static string Sort_Property {
             get {
-                return ResourceManager.GetString("Rename_GroupShortName", resourceCulture);
+                return ResourceManager.GetString("Sort_Property", resourceCulture);
             }
         }
         
-        public static string Rename_HasEpisodes {
+        public static string Sort_Using {
             get {
-                return ResourceManager.GetString("Rename_HasEpisodes", resourceCulture);
+                return ResourceManager.GetString("Sort_Using", resourceCulture);
             }
         }
         
-        public static string Rename_ImportRun {
+        public static string SortName {
             get {
-                return ResourceManager.GetString("Rename_ImportRun", resourceCulture);
+                return ResourceManager.GetString("SortName", resourceCulture);
             }
         }
         
-        public static string Rename_Last {
+        public static string SQLite {
             get {
-                return ResourceManager.GetString("Rename_Last", resourceCulture);
+                return ResourceManager.GetString("SQLite", resourceCulture);
             }
         }
         
-        public static string Rename_ManuallyLinked {
+        public static string SQLite_Info {
             get {
-                return ResourceManager.GetString("Rename_ManuallyLinked", resourceCulture);
+                return ResourceManager.GetString("SQLite_Info", resourceCulture);
             }
         }
         
-        public static string Rename_MoveIfNeeded {
+        public static string SQLServer {
             get {
-                return ResourceManager.GetString("Rename_MoveIfNeeded", resourceCulture);
+                return ResourceManager.GetString("SQLServer", resourceCulture);
             }
         }
         
-        public static string Rename_New {
+        public static string SQLServer_Info {
             get {
-                return ResourceManager.GetString("Rename_New", resourceCulture);
+                return ResourceManager.GetString("SQLServer_Info", resourceCulture);
             }
         }
         
-        public static string Rename_NewName {
+        public static string SQLServer_Memory {
             get {
-                return ResourceManager.GetString("Rename_NewName", resourceCulture);
+                return ResourceManager.GetString("SQLServer_Memory", resourceCulture);
             }
         }
         
-        public static string Rename_OldName {
+        public static string Start {
             get {
-                return ResourceManager.GetString("Rename_OldName", resourceCulture);
+                return ResourceManager.GetString("Start", resourceCulture);
             }
         }
         
-        public static string Rename_OriginalFileName {
+        public static string StartingEpisodeNumber {
             get {
-                return ResourceManager.GetString("Rename_OriginalFileName", resourceCulture);
+                return ResourceManager.GetString("StartingEpisodeNumber", resourceCulture);
             }
         }
         
-        public static string Rename_Passed {
+        public static string Stop {
             get {
-                return ResourceManager.GetString("Rename_Passed", resourceCulture);
+                return ResourceManager.GetString("Stop", resourceCulture);
             }
         }
         
-        public static string Rename_Preview {
+        public static string Style_GroupList {
             get {
-                return ResourceManager.GetString("Rename_Preview", resourceCulture);
+                return ResourceManager.GetString("Style_GroupList", resourceCulture);
             }
         }
         
-        public static string Rename_Random {
+        public static string Style_GroupList_MediumDetail {
             get {
-                return ResourceManager.GetString("Rename_Random", resourceCulture);
+                return ResourceManager.GetString("Style_GroupList_MediumDetail", resourceCulture);
             }
         }
         
-        public static string Rename_Rename {
+        public static string Style_GroupList_Simple {
             get {
-                return ResourceManager.GetString("Rename_Rename", resourceCulture);
+                return ResourceManager.GetString("Style_GroupList_Simple", resourceCulture);
             }
         }
         
-        public static string Rename_Resolution {
+        public static string SubGroup {
             get {
-                return ResourceManager.GetString("Rename_Resolution", resourceCulture);
+                return ResourceManager.GetString("SubGroup", resourceCulture);
             }
         }
         
-        public static string Rename_RipSource {
+        public static string Success {
             get {
-                return ResourceManager.GetString("Rename_RipSource", resourceCulture);
+                return ResourceManager.GetString("Success", resourceCulture);
             }
         }
         
-        public static string Rename_Save {
+        public static string SwitchSeason {
             get {
-                return ResourceManager.GetString("Rename_Save", resourceCulture);
+                return ResourceManager.GetString("SwitchSeason", resourceCulture);
             }
         }
         
-        public static string Rename_Script {
+        public static string SyncMalDown {
             get {
-                return ResourceManager.GetString("Rename_Script", resourceCulture);
+                return ResourceManager.GetString("SyncMalDown", resourceCulture);
             }
         }
         
-        public static string Rename_ScriptingHelp {
+        public static string SyncMalUp {
             get {
-                return ResourceManager.GetString("Rename_ScriptingHelp", resourceCulture);
+                return ResourceManager.GetString("SyncMalUp", resourceCulture);
             }
         }
         
-        public static string Rename_Series {
+        public static string SyncMyList {
             get {
-                return ResourceManager.GetString("Rename_Series", resourceCulture);
+                return ResourceManager.GetString("SyncMyList", resourceCulture);
             }
         }
         
-        public static string Rename_Source {
+        public static string SyncVotes {
             get {
-                return ResourceManager.GetString("Rename_Source", resourceCulture);
+                return ResourceManager.GetString("SyncVotes", resourceCulture);
             }
         }
         
-        public static string Rename_SubLanguage {
+        public static string Tab_Actions {
             get {
-                return ResourceManager.GetString("Rename_SubLanguage", resourceCulture);
+                return ResourceManager.GetString("Tab_Actions", resourceCulture);
             }
         }
         
-        public static string Rename_Tag {
+        public static string Tab_AniDBAVDump {
             get {
-                return ResourceManager.GetString("Rename_Tag", resourceCulture);
+                return ResourceManager.GetString("Tab_AniDBAVDump", resourceCulture);
             }
         }
         
-        public static string Rename_Test {
+        public static string Tab_Bookmarks {
             get {
-                return ResourceManager.GetString("Rename_Test", resourceCulture);
+                return ResourceManager.GetString("Tab_Bookmarks", resourceCulture);
             }
         }
         
-        public static string Rename_Title {
+        public static string Tab_CloudAccounts {
             get {
-                return ResourceManager.GetString("Rename_Title", resourceCulture);
+                return ResourceManager.GetString("Tab_CloudAccounts", resourceCulture);
             }
         }
         
-        public static string Rename_Type {
+        public static string Tab_Comments {
             get {
-                return ResourceManager.GetString("Rename_Type", resourceCulture);
+                return ResourceManager.GetString("Tab_Comments", resourceCulture);
             }
         }
         
-        public static string Rename_VideoBitDepth {
+        public static string Tab_Community {
             get {
-                return ResourceManager.GetString("Rename_VideoBitDepth", resourceCulture);
+                return ResourceManager.GetString("Tab_Community", resourceCulture);
             }
         }
         
-        public static string Rename_VideoCodec {
+        public static string Tab_CommunityData {
             get {
-                return ResourceManager.GetString("Rename_VideoCodec", resourceCulture);
+                return ResourceManager.GetString("Tab_CommunityData", resourceCulture);
             }
         }
         
-        public static string Rename_VideoResolutionHeight {
+        public static string TAB_Config {
             get {
-                return ResourceManager.GetString("Rename_VideoResolutionHeight", resourceCulture);
+                return ResourceManager.GetString("TAB_Config", resourceCulture);
             }
         }
         
-        public static string Rename_VideoResolutionWidth {
+        public static string TAB_Dashboard {
             get {
-                return ResourceManager.GetString("Rename_VideoResolutionWidth", resourceCulture);
+                return ResourceManager.GetString("TAB_Dashboard", resourceCulture);
             }
         }
         
-        public static string Rename_Year {
+        public static string Tab_Downloads {
             get {
-                return ResourceManager.GetString("Rename_Year", resourceCulture);
+                return ResourceManager.GetString("Tab_Downloads", resourceCulture);
             }
         }
         
-        public static string ReplaceAllLinks {
+        public static string TAB_DuplicateFiles {
             get {
-                return ResourceManager.GetString("ReplaceAllLinks", resourceCulture);
+                return ResourceManager.GetString("TAB_DuplicateFiles", resourceCulture);
             }
         }
         
-        public static string RescanAll {
+        public static string TAB_Episodes {
             get {
-                return ResourceManager.GetString("RescanAll", resourceCulture);
+                return ResourceManager.GetString("TAB_Episodes", resourceCulture);
             }
         }
         
-        public static string Restore {
+        public static string TAB_FileManager {
             get {
-                return ResourceManager.GetString("Restore", resourceCulture);
+                return ResourceManager.GetString("TAB_FileManager", resourceCulture);
             }
         }
         
-        public static string Result {
+        public static string Tab_FileRename {
             get {
-                return ResourceManager.GetString("Result", resourceCulture);
+                return ResourceManager.GetString("Tab_FileRename", resourceCulture);
             }
         }
         
-        public static string Resume {
+        public static string Tab_Files {
             get {
-                return ResourceManager.GetString("Resume", resourceCulture);
+                return ResourceManager.GetString("Tab_Files", resourceCulture);
             }
         }
         
-        public static string Resume_Cancel {
+        public static string Tab_FileSearch {
             get {
-                return ResourceManager.GetString("Resume_Cancel", resourceCulture);
+                return ResourceManager.GetString("Tab_FileSearch", resourceCulture);
             }
         }
         
-        public static string Resume_Message {
+        public static string Tab_Help {
             get {
-                return ResourceManager.GetString("Resume_Message", resourceCulture);
+                return ResourceManager.GetString("Tab_Help", resourceCulture);
             }
         }
         
-        public static string Resume_OK {
+        public static string TAB_IgnoredAnime {
             get {
-                return ResourceManager.GetString("Resume_OK", resourceCulture);
+                return ResourceManager.GetString("TAB_IgnoredAnime", resourceCulture);
             }
         }
         
-        public static string Resume_Title {
+        public static string TAB_IgnoredFiles {
             get {
-                return ResourceManager.GetString("Resume_Title", resourceCulture);
+                return ResourceManager.GetString("TAB_IgnoredFiles", resourceCulture);
             }
         }
         
-        public static string RunImport {
+        public static string TAB_Images {
             get {
-                return ResourceManager.GetString("RunImport", resourceCulture);
+                return ResourceManager.GetString("TAB_Images", resourceCulture);
             }
         }
         
-        public static string RunTime {
+        public static string Tab_ImportFolders {
             get {
-                return ResourceManager.GetString("RunTime", resourceCulture);
+                return ResourceManager.GetString("Tab_ImportFolders", resourceCulture);
             }
         }
         
-        public static string Save {
+        public static string Tab_Integrity {
             get {
-                return ResourceManager.GetString("Save", resourceCulture);
+                return ResourceManager.GetString("Tab_Integrity", resourceCulture);
             }
         }
         
-        public static string ScanFolder {
+        public static string TAB_ManuallyLinked {
             get {
-                return ResourceManager.GetString("ScanFolder", resourceCulture);
+                return ResourceManager.GetString("TAB_ManuallyLinked", resourceCulture);
             }
         }
         
-        public static string Seach_Criteria {
+        public static string TAB_MissingEpisodes {
             get {
-                return ResourceManager.GetString("Seach_Criteria", resourceCulture);
+                return ResourceManager.GetString("TAB_MissingEpisodes", resourceCulture);
             }
         }
         
-        public static string Search {
+        public static string TAB_MissingFiles {
             get {
-                return ResourceManager.GetString("Search", resourceCulture);
+                return ResourceManager.GetString("TAB_MissingFiles", resourceCulture);
             }
         }
         
-        public static string Search_AniDBForceUpdate {
+        public static string TAB_MultipleFiles {
             get {
-                return ResourceManager.GetString("Search_AniDBForceUpdate", resourceCulture);
+                return ResourceManager.GetString("TAB_MultipleFiles", resourceCulture);
             }
         }
         
-        public static string Search_AniDBStart {
+        public static string Tab_MyVotes {
             get {
-                return ResourceManager.GetString("Search_AniDBStart", resourceCulture);
+                return ResourceManager.GetString("Tab_MyVotes", resourceCulture);
             }
         }
         
-        public static string Search_Approved {
+        public static string TAB_Pinned {
             get {
-                return ResourceManager.GetString("Search_Approved", resourceCulture);
+                return ResourceManager.GetString("TAB_Pinned", resourceCulture);
             }
         }
         
-        public static string Search_EnterTitle {
+        public static string Tab_Playlists {
             get {
-                return ResourceManager.GetString("Search_EnterTitle", resourceCulture);
+                return ResourceManager.GetString("Tab_Playlists", resourceCulture);
             }
         }
         
-        public static string Search_Episodes {
+        public static string Tab_Recommendations {
             get {
-                return ResourceManager.GetString("Search_Episodes", resourceCulture);
+                return ResourceManager.GetString("Tab_Recommendations", resourceCulture);
             }
         }
         
-        public static string Search_Everything {
+        public static string TAB_Relations {
             get {
-                return ResourceManager.GetString("Search_Everything", resourceCulture);
+                return ResourceManager.GetString("TAB_Relations", resourceCulture);
             }
         }
         
-        public static string Search_FileName {
+        public static string Tab_Search {
             get {
-                return ResourceManager.GetString("Search_FileName", resourceCulture);
+                return ResourceManager.GetString("Tab_Search", resourceCulture);
             }
         }
         
-        public static string Search_FileSize {
+        public static string TAB_SeriesEpisodes {
             get {
-                return ResourceManager.GetString("Search_FileSize", resourceCulture);
+                return ResourceManager.GetString("TAB_SeriesEpisodes", resourceCulture);
             }
         }
         
-        public static string Search_ID {
+        public static string Tab_SeriesInfo {
             get {
-                return ResourceManager.GetString("Search_ID", resourceCulture);
+                return ResourceManager.GetString("Tab_SeriesInfo", resourceCulture);
             }
         }
         
-        public static string Search_InvalidMAL {
+        public static string TAB_SeriesWithoutFiles {
             get {
-                return ResourceManager.GetString("Search_InvalidMAL", resourceCulture);
+                return ResourceManager.GetString("TAB_SeriesWithoutFiles", resourceCulture);
             }
         }
         
-        public static string Search_InvalidMovieID {
+        public static string TAB_Server {
             get {
-                return ResourceManager.GetString("Search_InvalidMovieID", resourceCulture);
+                return ResourceManager.GetString("TAB_Server", resourceCulture);
             }
         }
         
-        public static string Search_InvalidTvDB {
+        public static string Tab_Settings {
             get {
-                return ResourceManager.GetString("Search_InvalidTvDB", resourceCulture);
+                return ResourceManager.GetString("Tab_Settings", resourceCulture);
             }
         }
         
-        public static string Search_Last100 {
+        public static string TAB_Settings_ImportSettings {
             get {
-                return ResourceManager.GetString("Search_Last100", resourceCulture);
+                return ResourceManager.GetString("TAB_Settings_ImportSettings", resourceCulture);
             }
         }
         
-        public static string Search_MAL {
+        public static string TAB_Settings_Language {
             get {
-                return ResourceManager.GetString("Search_MAL", resourceCulture);
+                return ResourceManager.GetString("TAB_Settings_Language", resourceCulture);
             }
         }
     }
