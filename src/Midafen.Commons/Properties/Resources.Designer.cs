@@ -17,8 +17,7 @@ namespace Midafen.Commons.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Midafen.Commons.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Midafen.Commons.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }

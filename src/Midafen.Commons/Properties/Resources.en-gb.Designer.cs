@@ -14,8 +14,7 @@ namespace Midafen.Commons.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Midafen.Commons.Properties.Resources.en-gb", typeof(Resources_en_gb).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Midafen.Commons.Properties.Resources.en-gb", typeof(Resources_en_gb).Assembly);
                 }
                 return resourceMan;
             }
